@@ -35,6 +35,14 @@ namespace Telnorel
 	public static string cPPC;
 	public Thread tdRunning;
 	public Exception lastError;
+	// Every number is turned into text and back with a dot, whatever the machine's own culture.
+	public System.Globalization.CultureInfo cul = System.Globalization.CultureInfo.InvariantCulture;
+	// Horizontal scale of sizes given in the 240-wide layout; 1 on a desktop.
+	public double fixX = 1;
+	public bool autoScale;
+	// The two shapes of sub that htSubs holds: an event with no values, and one with two.
+	public delegate string del0();
+	public delegate string del2(string a, string b);
 
 	private string[] var__main_args;
 	private Telnorel.EnhancedControls.CEnhancedForm __main_form1;
@@ -352,14 +360,14 @@ public b4p(string[] args)
 
     tdRunning = Thread.CurrentThread;
 
-    // CodeBase is a file URI. GetDirectoryName turns its prefix into "file:\", and the next lines
-    // strip that prefix.
+    // CodeBase is a file URI. GetDirectoryName turns its prefix into "file:\" on Windows and into
+    // "file:" before the rooted "/dir" under Mono, and the next lines strip that prefix.
     b4pdir = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
     cPPC = "true";
     
-    if (b4pdir.StartsWith(@"file:\"))
+    if (b4pdir.StartsWith(@"file:\") || b4pdir.StartsWith("file:/"))
     {
-        b4pdir = b4pdir.Remove(0,6);
+        b4pdir = b4pdir.Remove(0, b4pdir.StartsWith(@"file:\") ? 6 : 5);
 	// cPPC becomes "false" only when the prefix was present and the platform is not Windows CE.
 	// Otherwise it stays "true".
 	if (Environment.OSVersion.Platform != PlatformID.WinCE) cPPC = "false";
