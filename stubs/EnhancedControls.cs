@@ -99,7 +99,6 @@ namespace Telnorel.EnhancedControls
             b.shownForm = this;
             Show();
             BringToFront();
-            Activate();
             if (showSub != null)
                 Subs.Run(b, showSub);
         }
@@ -180,6 +179,7 @@ namespace Telnorel.EnhancedControls
     {
         public string name;
 
+        // A label runs no sub, so it keeps nothing of the program.
         public CEnhancedLabel(b4p b)
         {
         }
@@ -357,6 +357,8 @@ namespace Telnorel.EnhancedControls
         {
             this.b = b;
             this.name = name;
+            // Cells are written through the program (SetCell), so the grid itself edits none.
+            ReadOnly = true;
             Show(new DataTable(name));
         }
 
@@ -385,6 +387,7 @@ namespace Telnorel.EnhancedControls
         {
             DataGridTextBoxColumn column = new DataGridTextBoxColumn();
             column.MappingName = column.HeaderText = name;
+            column.NullText = "";
             column.Width = width;
             column.ReadOnly = readOnly;
             TableStyles[0].GridColumnStyles.Add(column);
@@ -442,13 +445,18 @@ namespace Telnorel.EnhancedControls
             Subs.AddEvents(b, this, name, "selectionchanged");
         }
 
-        // The sub gets the current cell's column name and row.
+        // The sub gets the current cell's column name and row. Mono's grid moves the focus into its
+        // own cell editor once the cell has changed, so the sub runs after that, from the message
+        // loop, and can move the focus on.
         public void AddRunTimeEvent(string eventName, string subName)
         {
             CurrentCellChanged += delegate
             {
-                if (CurrentCell.ColumnNumber < TableStyles[0].GridColumnStyles.Count)
-                    Subs.Run(b, subName, TableStyles[0].GridColumnStyles[CurrentCell.ColumnNumber].MappingName, CurrentCell.RowNumber.ToString(b.cul));
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (CurrentCell.ColumnNumber < TableStyles[0].GridColumnStyles.Count)
+                        Subs.Run(b, subName, TableStyles[0].GridColumnStyles[CurrentCell.ColumnNumber].MappingName, CurrentCell.RowNumber.ToString(b.cul));
+                }));
             };
         }
     }

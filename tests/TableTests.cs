@@ -36,9 +36,11 @@ namespace Telnorel.Tests
             app.Click("button39");
         }
 
+        // As a click on the cell: the grid's event is handled from the message loop.
         static void Select(App app, int row, int column)
         {
             Table(app).CurrentCell = new DataGridCell(row, column);
+            Application.DoEvents();
         }
 
         static string Columns(App app)
@@ -137,6 +139,7 @@ namespace Telnorel.Tests
                 Assert.Equal("", app.Get<TextBox>("textbox3").Text);
                 Select(app, 1, 1);
                 Assert.Equal("Присед", app.Get<TextBox>("textbox3").Text);
+                Assert.True(app.Get<TextBox>("textbox3").Focused);
                 Assert.Equal("Упражнение", app.Get<Label>("label7").Text);
                 Assert.Equal("1", app.Get<Label>("label8").Text);
                 app.Click("button30");
