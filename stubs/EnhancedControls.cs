@@ -359,7 +359,7 @@ namespace Telnorel.EnhancedControls
             this.name = name;
             // Cells are written through the program (SetCell), so the grid itself edits none.
             ReadOnly = true;
-            Show(new DataTable(name));
+            Bind(new DataTable(name));
         }
 
         public Color propColor
@@ -367,7 +367,7 @@ namespace Telnorel.EnhancedControls
             set { BackColor = BackgroundColor = value; }
         }
 
-        private void Show(DataTable table)
+        private void Bind(DataTable table)
         {
             // Rows are added by AddRow alone, so the grid keeps no empty row of its own to add one.
             table.DefaultView.AllowNew = false;
@@ -378,25 +378,25 @@ namespace Telnorel.EnhancedControls
             style.MappingName = table.TableName;
             TableStyles.Add(style);
             foreach (DataColumn column in table.Columns)
-                AddStyle(column.ColumnName, PreferredColumnWidth, false);
+                AddStyle(column.ColumnName, PreferredColumnWidth);
             dataTable = table;
             DataSource = table;
         }
 
-        private void AddStyle(string name, int width, bool readOnly)
+        private void AddStyle(string name, int width)
         {
             DataGridTextBoxColumn column = new DataGridTextBoxColumn();
             column.MappingName = column.HeaderText = name;
             column.NullText = "";
             column.Width = width;
-            column.ReadOnly = readOnly;
             TableStyles[0].GridColumnStyles.Add(column);
         }
 
+        // readOnly would keep the column from being edited in the grid, which edits none.
         public void AddCol(Type type, string name, int width, bool readOnly)
         {
             dataTable.Columns.Add(name, type);
-            AddStyle(name, width, readOnly);
+            AddStyle(name, width);
         }
 
         public void RemoveCol(string name)
@@ -437,7 +437,7 @@ namespace Telnorel.EnhancedControls
         {
             DataSet data = new DataSet();
             data.ReadXml(path);
-            Show(data.Tables[0]);
+            Bind(data.Tables[0]);
         }
 
         public void AddEvents()
