@@ -145,6 +145,15 @@ namespace Telnorel.Tests
                     ((Button)Field(dialog, "cancelButton")).PerformClick();
                 else
                 {
+                    // As a user does: the file's folder first, chosen in the dialog's folder box,
+                    // then its name. Mono's dialog opens in the folder it last stood in, or in
+                    // ~/Desktop when that folder is gone (the table's tests delete theirs), and
+                    // refuses any name while it stands in a folder that does not exist. Its box
+                    // would come inside this tick, and a timer does not tick again while its
+                    // handler runs, so nothing would answer it.
+                    object folders = Field(dialog, "dirComboBox");
+                    folders.GetType().GetProperty("CurrentFolder").SetValue(folders, System.IO.Path.GetDirectoryName(path), null);
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(folders, new object[] { EventArgs.Empty });
                     ((Control)Field(dialog, "fileNameComboBox")).Text = path;
                     ((Button)Field(dialog, "openSaveButton")).PerformClick();
                 }

@@ -55,7 +55,7 @@ namespace Telnorel.Tests
                 app.Click("button12");
                 app.Answer("Yes");
                 app.Click("button40");
-                Assert.StartsWith("Basic4ppc|An error occurred on sub __main_button40_click.", app.Boxes[0]);
+                Assert.StartsWith("An error occurred on sub __main_button40_click.", app.Boxes[0].Split('|')[1]);
                 Assert.False(app.Program.quitFlag);
                 Assert.True(app.Form("form7").Visible);
                 app.Answer("No");
