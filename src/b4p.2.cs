@@ -319,8 +319,7 @@ if (err__main_button23_click==1){
 if (!resume) {
 err_num= 1;
 	    var_a =__main_textbox4.Text.Replace(" ","");
-// The first test alone passes any non-empty text, so text made only of spaces is added too.
-if ((!(Convert.ToString (__main_textbox4.Text) == Convert.ToString (""))) || (!LCompareEqual (var_a, ""))) {
+if ((!(Convert.ToString (__main_textbox4.Text) == Convert.ToString (""))) && (!LCompareEqual (var_a, ""))) {
       // The comparison list is rebuilt from listbox1 on every call. The match is exact and
       // case-sensitive.
       __main_arr1.Clear();

@@ -120,7 +120,7 @@ public partial class b4p
         {
         // arr1 is rebuilt from scratch, so it mirrors the list box exactly at this moment.
         __main_arr1.Clear();
-        if (__main_listbox1.Items.Count > 0)
+        if (__main_listbox1.Items.Count > 0 && __main_combobox3.SelectedIndex >= 0)
         {
 
             var_a = "0";
@@ -131,8 +131,8 @@ public partial class b4p
             }
 
             // The checkbox and the menu item are ticked only when the exercise selected in
-            // combobox3 is already in the list. An empty list leaves both as they were. With
-            // nothing selected in combobox3, the lookup throws and the error is shown.
+            // combobox3 is already in the list. An empty list, or nothing selected in combobox3
+            // (at home), leaves both as they were.
             if ((__main_arr1.IndexOf(((__main_combobox3.Items[__main_combobox3.SelectedIndex])).ToString()).ToString(cul)) !=
                 (-1).ToString(cul))
             {

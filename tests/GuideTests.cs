@@ -111,6 +111,18 @@ namespace Telnorel.Tests
                 Assert.Equal(app.Colour("Дом/Пресс/1.png"), app.Picture("image1"));
                 Assert.False(app.Get<ComboBox>("combobox3").Enabled);
             });
+            // With an item in the schedule, Подробнее at home shows form5 with no box.
+            App.Run(app =>
+            {
+                app.Click("button25");
+                app.Type("textbox4", "Планка");
+                app.Click("button23");
+                app.Click("menu11");
+                OpenGroup(app, true, "ibutton4");
+                app.Click("button5");
+                Assert.True(app.Form("form5").Visible);
+                Assert.Equal(Text(app, "Дом/Пресс/Упражнения для пресса.txt"), app.Get<TextBox>("textbox2").Text);
+            });
         }
 
         [Fact]

@@ -35,6 +35,8 @@ namespace Telnorel.Tests
                 Assert.Equal("", app.Get<TextBox>("textbox4").Text);
                 app.Click("button23");
                 Assert.Single(List(app));
+                Add(app, "   ");
+                Assert.Single(List(app));
 
                 app.Answer("Yes");
                 Add(app, "Жим ногами");
