@@ -175,9 +175,8 @@ namespace Telnorel {
             }
             else {
                goto__main_button18_click=1;
-               // A relative path, so it resolves against the current working directory rather than
-               // b4pdir.
-               __main_tbl.LoadXML("data.xml");
+               // data.xml is kept beside b4p.exe, whatever folder the program was started in.
+               __main_tbl.LoadXML(System.IO.Path.Combine(b4pdir, "data.xml"));
             }
             return "";
                    } catch (Exception exc){
@@ -739,6 +738,7 @@ namespace Telnorel {
             }
             if(0<err__main_save && err__main_save==1){
                err__main_save=0;
+               ShowError(lastError, "__main_save");
             }
             else {
                var__main_ch=var__main_tema;
@@ -765,8 +765,8 @@ namespace Telnorel {
             return "";
                    } catch (Exception exc){
             // Once goto is 1, a failure is kept in lastError and the method calls itself with err
-            // set to 1. That call restores the locals, sees err == 1, clears it and returns
-            // without rerunning the body, so the error is swallowed and no error box appears.
+            // set to 1. That call restores the locals, sees err == 1, clears it, shows the error
+            // and returns without rerunning the body.
             if(goto__main_save>0){
                lastError=exc;
                err__main_save=goto__main_save;

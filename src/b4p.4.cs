@@ -162,6 +162,7 @@ public partial class b4p
         if (err__main_button24_click == 1)
         {
             err__main_button24_click = 0;
+            __main_listbox1.selectionEvent = true;
         }
         else
         {
@@ -171,7 +172,8 @@ public partial class b4p
             if ((((__main_listbox1.Items[0])).ToString().IndexOf(".", 0)).ToString(cul) != (-1).ToString(cul))
             {
                 // Selection handling is switched off around the removal and switched back on right
-                // after. A SelectedIndex of -1 makes RemoveAt throw.
+                // after. A SelectedIndex of -1 makes RemoveAt throw; the error branch above then
+                // switches it back on.
                 __main_listbox1.selectionEvent = false;
                 __main_listbox1.Items.RemoveAt((int)(__main_listbox1.SelectedIndex));
                 __main_listbox1.selectionEvent = true;
@@ -194,9 +196,9 @@ public partial class b4p
                     lastError = ex;
                 err__main_button24_click = vari__200;
                 localVars = new string [0];
-                // This call runs with the error flag at 1, so it only resets the flag and returns
-                // "". The exception is kept in lastError and is not shown to the user. The same
-                // holds for the other methods that recall themselves from their catch block.
+                // This call runs with the error flag at 1, so it only resets the flag, switches
+                // the list's selection handling back on and returns "". The exception is kept in
+                // lastError and is not shown to the user.
                 return __main_button24_click();
                 }
                 else
@@ -359,6 +361,7 @@ public partial class b4p
         if (err__main_menu41_click == 1)
         {
             err__main_menu41_click = 0;
+            ShowError(lastError, "__main_menu41_click");
         }
         else
         {
@@ -431,16 +434,16 @@ public partial class b4p
         if (err__main_button17_click == 1)
         {
             err__main_button17_click = 0;
+            ShowError(lastError, "__main_button17_click");
         }
         else
         {
             vari__177 = 1;
-            // 6 is DialogResult.Yes. The relative "data.xml" is resolved against the process's
-            // current directory.
+            // 6 is DialogResult.Yes. data.xml is kept beside b4p.exe.
             if (((int) (MessageBox.Show("Вы хотите сохранить изменения?", "Сохранить", MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1))).ToString(cul) ==
                 "6")
             {
-                __main_tbl.SaveXML("data.xml");
+                __main_tbl.SaveXML(Path.Combine(b4pdir, "data.xml"));
             }
         }
         return "";
@@ -484,6 +487,7 @@ public partial class b4p
         if (err__main_button15_click == 1)
         {
             err__main_button15_click = 0;
+            ShowError(lastError, "__main_button15_click");
         }
         else
         {

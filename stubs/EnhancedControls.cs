@@ -371,12 +371,13 @@ namespace Telnorel.EnhancedControls
         {
             // Rows are added by AddRow alone, so the grid keeps no empty row of its own to add one.
             table.DefaultView.AllowNew = false;
-            // Unbound, the grid makes no column styles of its own for the new style.
+            // Unbound, the grid makes no column styles of its own for the style. Mono's grid goes on
+            // drawing through a removed style of the same name, so the one style is kept and emptied.
             DataSource = null;
-            TableStyles.Clear();
-            DataGridTableStyle style = new DataGridTableStyle();
-            style.MappingName = table.TableName;
-            TableStyles.Add(style);
+            if (TableStyles.Count == 0)
+                TableStyles.Add(new DataGridTableStyle());
+            TableStyles[0].MappingName = table.TableName;
+            TableStyles[0].GridColumnStyles.Clear();
             foreach (DataColumn column in table.Columns)
                 AddStyle(column.ColumnName, PreferredColumnWidth);
             dataTable = table;

@@ -117,6 +117,11 @@ namespace Telnorel.Tests
                 }
                 for (int slot = 1; slot <= 3; slot++)
                     File.Delete(Path.Combine(app.Program.b4pdir, "save" + slot + ".txt"));
+                Directory.CreateDirectory(Path.Combine(app.Program.b4pdir, "save1.txt"));
+                app.Answer("Yes");
+                app.Click("menu18");
+                Assert.StartsWith("An error occurred on sub __main_save.", app.Boxes[3].Split('|')[1]);
+                Directory.Delete(Path.Combine(app.Program.b4pdir, "save1.txt"));
             });
         }
 
@@ -146,6 +151,12 @@ namespace Telnorel.Tests
                 Assert.Equal(new[] { "А", "Б" }, List(app));
                 Assert.Equal("2", app.Get<Label>("label2").Text);
                 File.Delete(written);
+                Directory.CreateDirectory(written);
+                app.Answer("Yes");
+                app.Dialog(chosen);
+                app.Click("menu41");
+                Assert.StartsWith("An error occurred on sub __main_menu41_click.", app.Boxes[1].Split('|')[1]);
+                Directory.Delete(written);
             });
         }
 

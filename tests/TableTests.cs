@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Telnorel.Tests
 {
-    // The table reads and writes data.xml in the folder the program was started in: each test
-    // starts it in a new empty one.
+    // The table keeps data.xml beside b4p.exe, whatever folder the program was started in: each
+    // test starts it in a new empty one.
     public class TableTests : IDisposable
     {
         private readonly string before = Environment.CurrentDirectory;
@@ -23,6 +23,7 @@ namespace Telnorel.Tests
         {
             Environment.CurrentDirectory = before;
             Directory.Delete(folder, true);
+            File.Delete(Path.Combine(Path.GetDirectoryName(new Uri(typeof(b4p).Assembly.CodeBase).LocalPath), "data.xml"));
         }
 
         static CEnhancedTable Table(App app)
@@ -41,6 +42,11 @@ namespace Telnorel.Tests
         {
             Table(app).CurrentCell = new DataGridCell(row, column);
             Application.DoEvents();
+        }
+
+        static string Data(App app)
+        {
+            return Path.Combine(app.Program.b4pdir, "data.xml");
         }
 
         static string Columns(App app)
@@ -72,12 +78,13 @@ namespace Telnorel.Tests
                 Assert.True(app.Form("form7").Visible);
                 Assert.Equal("", Columns(app));
                 Fill(app);
-                Table(app).SaveXML("data.xml");
+                Table(app).SaveXML(Data(app));
             });
             App.Run(app =>
             {
                 app.Click("button12");
                 Assert.Equal("Мышца;Упражнение;", Columns(app));
+                Assert.Equal(2, Table(app).VisibleColumnCount);
                 Assert.Equal(2, Table(app).dataTable.Rows.Count);
                 Assert.Equal("Присед", Table(app).GetCell("Упражнение", 1, true));
             });
@@ -155,9 +162,16 @@ namespace Telnorel.Tests
             {
                 app.Click("button12");
                 Fill(app);
+                Directory.CreateDirectory(Data(app));
+                app.Answer("Yes");
                 app.Answer("Yes");
                 app.Click("menu4");
                 Assert.StartsWith("Сохранить|Вы хотите сохранить изменения?", app.Boxes[0]);
+                Assert.StartsWith("An error occurred on sub __main_button17_click.", app.Boxes[1].Split('|')[1]);
+                Directory.Delete(Data(app));
+                app.Answer("Yes");
+                app.Click("menu4");
+                Assert.True(File.Exists(Data(app)));
                 app.Dialog(chosen);
                 app.Click("menu5");
                 string written = app.Get<SaveFileDialog>("savedialog").FileName + ".xml";
@@ -171,11 +185,17 @@ namespace Telnorel.Tests
                 Assert.Equal(written, app.Get<OpenFileDialog>("opendialog").FileName);
                 Assert.Equal("Мышца;Упражнение;", Columns(app));
                 Assert.Equal("Присед", Table(app).GetCell("Упражнение", 1, true));
+                File.Delete(written);
+                Directory.CreateDirectory(written);
+                app.Answer("Yes");
+                app.Dialog(chosen);
+                app.Click("menu5");
+                Assert.StartsWith("An error occurred on sub __main_button15_click.", app.Boxes[3].Split('|')[1]);
+                Directory.Delete(written);
                 app.Answer("No");
                 app.Form("form7").Close();
                 Assert.False(app.Form("form7").Visible);
-                Assert.Equal(2, app.Boxes.Count);
-                File.Delete(written);
+                Assert.Equal(5, app.Boxes.Count);
             });
             App.Run(app =>
             {
