@@ -163,8 +163,11 @@ if (LCompareEqual (var_j, "5")) {
 __main_ibutton5_click();
 } 
 // Must come after the section button, because __main_read refills combobox3 and selects index 0.
-// Setting the index earlier would be overwritten.
+// Setting the index earlier would be overwritten. Пресс at home (var__main_gl not "0") does not
+// refill combobox3, so it is left as it was.
+if (!LCompareEqual (var_j, "4") || LCompareEqual (var__main_gl, "0")) {
 __main_combobox3.SelectedIndex=(int)(var_pos=="" ? 0 : double.Parse (var_pos, cul));
+}
 }
 if (LCompareEqual (var__main_terr, "1")) {
 __main_button27_click();
