@@ -17,7 +17,7 @@ namespace Telnorel {
          string var__main_p = "";
          
          try{
-            var__main_p=((ListControl)(__main_combobox3)).SelectedIndex.ToString(cul);
+            var__main_p=__main_combobox3.SelectedIndex.ToString(cul);
             // With 5 items, index 4 becomes 5, which exceeds 4, so the selection wraps to 0. No
             // selection (-1) moves to 0.
             var__main_p=(((var__main_p=="")?0.0:Double.Parse(var__main_p,cul))+1.0).ToString(cul);
@@ -26,7 +26,7 @@ namespace Telnorel {
             if(((var__main_p=="")?0.0:Double.Parse(var__main_p,cul))>(__main_combobox3.Items.Count-1.0)){
                var__main_p="0";
             }
-            ((ListControl)(__main_combobox3)).SelectedIndex=((var__main_p=="")?0:Int32.Parse(var__main_p,cul));
+            __main_combobox3.SelectedIndex=((var__main_p=="")?0:Int32.Parse(var__main_p,cul));
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_button43_click");
@@ -86,9 +86,9 @@ namespace Telnorel {
             }
             else {
                goto__main_button16_click=1;
-               ((FileDialog)(__main_opendialog)).Filter="XML Files|*.xml";
-               if(((Int32)(((CommonDialog)(__main_opendialog)).ShowDialog())).ToString(cul)!="2"){
-                  __main_tbl.LoadXML(((FileDialog)(__main_opendialog)).FileName);
+               __main_opendialog.Filter="XML Files|*.xml";
+               if(((Int32)(__main_opendialog.ShowDialog())).ToString(cul)!="2"){
+                  __main_tbl.LoadXML(__main_opendialog.FileName);
                }
             }
             return "";
@@ -107,7 +107,7 @@ namespace Telnorel {
       { 
          
          try{
-            ((Control)(__main_form9)).Text="Тренер";
+            __main_form9.Text="Тренер";
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_form9_show");
@@ -118,7 +118,7 @@ namespace Telnorel {
       { 
          
          try{
-            ((ListControl)(__main_combobox1)).SelectedIndex=0;
+            __main_combobox1.SelectedIndex=0;
             var__main_mj="1";
             var__main_kis="Плечи";
             __main_read();
@@ -144,8 +144,8 @@ namespace Telnorel {
       { 
          
          try{
-            ((Control)(__main_form8)).Text="Тренер";
-            ((ListControl)(__main_combobox6)).SelectedIndex=0;
+            __main_form8.Text="Тренер";
+            __main_combobox6.SelectedIndex=0;
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_form8_show");
@@ -158,7 +158,7 @@ namespace Telnorel {
          try{
             // The column is found by its mapping name in the first table style, so at least one
             // style must exist with columns in displayed order.
-            __main_tbl.SetCell(__main_tbl.TableStyles[0].GridColumnStyles[__main_tbl.CurrentCell.ColumnNumber].MappingName, (Int32)((Double)__main_tbl.CurrentCell.RowNumber), ((Control)(__main_textbox3)).Text);
+            __main_tbl.SetCell(__main_tbl.TableStyles[0].GridColumnStyles[__main_tbl.CurrentCell.ColumnNumber].MappingName, __main_tbl.CurrentCell.RowNumber, __main_textbox3.Text);
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_button41_click");
@@ -212,7 +212,7 @@ namespace Telnorel {
             var__main_zoom="0";
             // new Bitmap copies the picture, so image4 gets its own bitmap rather than sharing
             // image1's.
-            __main_image4.MyBitmap=Other.GetBitmapFromString(new Bitmap(((Image)(__main_image1.MyBitmap))));
+            __main_image4.MyBitmap=Other.GetBitmapFromString(new Bitmap(__main_image1.MyBitmap));
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_image1_click");
@@ -224,7 +224,7 @@ namespace Telnorel {
          
          try{
             __main_form6.close();
-            ((Control)(__main_form1)).Text=((Control)(__main_form6)).Text;
+            __main_form1.Text=__main_form6.Text;
             __main_form1.show();
             // Each return to form1 through this button empties the table.
             __main_tbl.dataTable.Clear();
@@ -243,7 +243,7 @@ namespace Telnorel {
             var__main_V=false;
             // The index argument is overwritten with the control's current SelectedIndex, so the
             // value passed in is ignored.
-            var__main_index=((ListControl)(__main_combobox1)).SelectedIndex.ToString(cul);
+            var__main_index=__main_combobox1.SelectedIndex.ToString(cul);
             while(true){
                // Indexes 0 to 4 must follow the item order added in __main_app_start and the mj
                // codes 1 to 5 used in __main_load.
@@ -318,7 +318,7 @@ namespace Telnorel {
       { 
          
          try{
-            ((Control)(__main_form1)).Text="";
+            __main_form1.Text="";
             __main_form2.show();
             return "";
                    } catch (Exception exc){
@@ -345,7 +345,7 @@ namespace Telnorel {
       { 
          
          try{
-            ((Control)(__main_form10)).Text="Тренер";
+            __main_form10.Text="Тренер";
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_form10_show");
@@ -356,13 +356,13 @@ namespace Telnorel {
       { 
          
          try{
-            ((Control)(__main_textbox3)).Focus();
+            __main_textbox3.Focus();
             __main_label7.Text=var__main_colname;
             __main_label8.Text=var__main_row;
-            ((Control)(__main_textbox3)).Text="";
-            ((Control)(__main_textbox3)).Focus();
-            if((string)__main_tbl.GetCell(__main_tbl.TableStyles[0].GridColumnStyles[__main_tbl.CurrentCell.ColumnNumber].MappingName, (Int32)((Double)__main_tbl.CurrentCell.RowNumber), true)!=""){
-               ((Control)(__main_textbox3)).Text=(string)__main_tbl.GetCell(__main_tbl.TableStyles[0].GridColumnStyles[__main_tbl.CurrentCell.ColumnNumber].MappingName, (Int32)((Double)__main_tbl.CurrentCell.RowNumber), true);
+            __main_textbox3.Text="";
+            __main_textbox3.Focus();
+            if((string)__main_tbl.GetCell(__main_tbl.TableStyles[0].GridColumnStyles[__main_tbl.CurrentCell.ColumnNumber].MappingName, __main_tbl.CurrentCell.RowNumber, true)!=""){
+               __main_textbox3.Text=(string)__main_tbl.GetCell(__main_tbl.TableStyles[0].GridColumnStyles[__main_tbl.CurrentCell.ColumnNumber].MappingName, __main_tbl.CurrentCell.RowNumber, true);
             }
             return "";
                    } catch (Exception exc){
@@ -398,12 +398,12 @@ namespace Telnorel {
             if(__main_listbox1.Items.Count>0.0){
                // Only the first item is tested for a dot. A later item without one passes through
                // unchanged, because IndexOf gives -1 and Remove(0, 0) removes nothing.
-               if(((object)(__main_listbox1.Items[0])).ToString().IndexOf(".", 0).ToString(cul)!=(-1.0).ToString(cul)){
+               if(__main_listbox1.Items[0].ToString().IndexOf(".", 0).ToString(cul)!=(-1.0).ToString(cul)){
                   var__main_b="0";
                   double _for_end = (__main_listbox1.Items.Count-1.0);
                   for(double _for_index=Double.Parse(var__main_b,cul); _for_index<=_for_end; ){
                      var__main_i=(((var__main_i=="")?0.0:Double.Parse(var__main_i,cul))+1.0).ToString(cul);
-                     var__main_temp=((object)(__main_listbox1.Items[(Int32)((var__main_b=="")?0.0:Double.Parse(var__main_b,cul))])).ToString();
+                     var__main_temp=__main_listbox1.Items[(Int32)((var__main_b=="")?0.0:Double.Parse(var__main_b,cul))].ToString();
                      // p is one past the first dot, so "12.Присед" gives p = 3 and the item
                      // becomes "Присед".
                      var__main_p=(((var__main_temp).IndexOf(".", 0))+1.0).ToString(cul);
@@ -412,7 +412,7 @@ namespace Telnorel {
                      __main_listbox1.selectionEvent=false;
                      __main_listbox1.Items.RemoveAt((Int32)((var__main_b=="")?0.0:Double.Parse(var__main_b,cul)));
                      __main_listbox1.selectionEvent=true;
-                     __main_listbox1.Items.Insert((Int32)((var__main_b=="")?0.0:Double.Parse(var__main_b,cul)), ((Object)(((var__main_temp).Remove(0, (Int32)((var__main_p=="")?0.0:Double.Parse(var__main_p,cul)))))));
+                     __main_listbox1.Items.Insert((Int32)((var__main_b=="")?0.0:Double.Parse(var__main_b,cul)), var__main_temp.Remove(0, (Int32)((var__main_p=="")?0.0:Double.Parse(var__main_p,cul))));
                      var__main_b=(++_for_index).ToString(cul);
                   }
                }
@@ -588,7 +588,7 @@ namespace Telnorel {
          
          try{
             __main_form7.show();
-            ((Control)(__main_form1)).Text="";
+            __main_form1.Text="";
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_button12_click");
@@ -636,7 +636,7 @@ namespace Telnorel {
                // The row comes from DefaultView, the order the grid shows, so the row on screen is
                // the one removed. AcceptChanges drops it from the table at once instead of leaving
                // it marked as deleted.
-               __main_tbl.dataTable.DefaultView[(Int32)((Double)__main_tbl.CurrentCell.RowNumber)].Delete();
+               __main_tbl.dataTable.DefaultView[__main_tbl.CurrentCell.RowNumber].Delete();
                __main_tbl.dataTable.AcceptChanges();
             }
             return "";
@@ -660,20 +660,20 @@ namespace Telnorel {
             // ck1 mode enables every muscle group along with the combobox3, button42 and button43
             // navigation.
             if(__main_ck1.Checked.ToString(cul).ToLower(cul)=="true"){
-               ((Control)(__main_ibutton1)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_ibutton2)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_ibutton3)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_ibutton4)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_ibutton5)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_button10)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_button11)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_button8)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_combobox3)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_checkbox1)).Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_ibutton1.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_ibutton2.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_ibutton3.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_ibutton4.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_ibutton5.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_button10.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_button11.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_button8.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_combobox3.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_checkbox1.Enabled=Boolean.Parse("true".ToLower(cul));
                __main_menu16.Enabled=Boolean.Parse("true".ToLower(cul));
                __main_form3.show();
-               ((Control)(__main_button42)).Enabled=Boolean.Parse("true".ToLower(cul));
-               ((Control)(__main_button43)).Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_button42.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_button43.Enabled=Boolean.Parse("true".ToLower(cul));
                var__main_gl="0";
                var__main_v="1";
             }
@@ -683,18 +683,18 @@ namespace Telnorel {
                if(__main_ck2.Checked.ToString(cul).ToLower(cul)=="true"){
                   var__main_gl="1";
                   var__main_v="1";
-                  ((Control)(__main_button42)).Enabled=Boolean.Parse("false".ToLower(cul));
-                  ((Control)(__main_button43)).Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_button42.Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_button43.Enabled=Boolean.Parse("false".ToLower(cul));
                   __main_checkbox1.Checked=Boolean.Parse("false".ToLower(cul));
                                                                                                                                                  __main_image1.MyBitmap=Other.GetBitmapFromString(b4pdir+"\\Дом\\Пресс\\1.png");
                   __main_menu16.Checked=Boolean.Parse("false".ToLower(cul));
-                  ((Control)(__main_combobox3)).Enabled=Boolean.Parse("false".ToLower(cul));
-                  ((Control)(__main_button8)).Enabled=Boolean.Parse("false".ToLower(cul));
-                  ((Control)(__main_ibutton1)).Enabled=Boolean.Parse("false".ToLower(cul));
-                  ((Control)(__main_ibutton2)).Enabled=Boolean.Parse("false".ToLower(cul));
-                  ((Control)(__main_ibutton3)).Enabled=Boolean.Parse("false".ToLower(cul));
-                  ((Control)(__main_ibutton4)).Enabled=Boolean.Parse("true".ToLower(cul));
-                  ((Control)(__main_ibutton5)).Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_combobox3.Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_button8.Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_ibutton1.Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_ibutton2.Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_ibutton3.Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_ibutton4.Enabled=Boolean.Parse("true".ToLower(cul));
+                  __main_ibutton5.Enabled=Boolean.Parse("false".ToLower(cul));
                   __main_form3.show();
                }
                else {
@@ -749,7 +749,7 @@ namespace Telnorel {
                for(double _for_index=Double.Parse(var__main_u,cul); _for_index<=_for_end; ){
                   // Every item is followed by "|", the last one included, so items "A" and "B"
                   // give "A|B|". An empty list runs no iterations and writes an empty line.
-                  var__main_ch1+=((object)(__main_listbox1.Items[(Int32)((var__main_u=="")?0.0:Double.Parse(var__main_u,cul))])).ToString()+"|";
+                  var__main_ch1+=__main_listbox1.Items[(Int32)((var__main_u=="")?0.0:Double.Parse(var__main_u,cul))].ToString()+"|";
                   var__main_u=(++_for_index).ToString(cul);
                }
                // Append is false, so each save replaces the whole of save1.txt, save2.txt or
@@ -812,7 +812,7 @@ namespace Telnorel {
          try{
                                                 // Selection index 0 maps to 1.jpg and 1.txt; no
                                                 // selection (-1) gives 0.jpg and 0.txt.
-                                                var__main_p=(((Int32)((__main_combobox3).SelectedIndex))+1.0).ToString(cul);
+                                                var__main_p=(__main_combobox3.SelectedIndex+1.0).ToString(cul);
             // mj must be "1" to "5". Any other value leaves pser empty, and both files are then
             // looked for directly under b4pdir.
             if(LCompareEqual(var__main_mj, "1")){
@@ -841,7 +841,7 @@ namespace Telnorel {
                htStreams.Remove("_main_a");
                GC.Collect();
             }
-            ((Control)(__main_textbox1)).Text=var__main_v;
+            __main_textbox1.Text=var__main_v;
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_load");
@@ -867,7 +867,7 @@ namespace Telnorel {
          try{
             Cursor.Current=Boolean.Parse("true".ToLower(cul)) ? Cursors.WaitCursor : Cursors.Default;
             __main_button11_click();
-            __main_image4.MyBitmap=Other.GetBitmapFromString(new Bitmap(((Image)(__main_image2.MyBitmap))));
+            __main_image4.MyBitmap=Other.GetBitmapFromString(new Bitmap(__main_image2.MyBitmap));
             __main_form6.show();
             Cursor.Current=Boolean.Parse("false".ToLower(cul)) ? Cursors.WaitCursor : Cursors.Default;
             return "";
@@ -912,13 +912,13 @@ namespace Telnorel {
             }
             else {
                goto__main_menu24_click=1;
-               ((FileDialog)(__main_opendialog)).Filter="SAV Files|*.sav";
+               __main_opendialog.Filter="SAV Files|*.sav";
                // 2 is DialogResult.Cancel; any other result goes on to load.
-               if(((Int32)(((CommonDialog)(__main_opendialog)).ShowDialog())).ToString(cul)!="2"){
+               if(((Int32)(__main_opendialog.ShowDialog())).ToString(cul)!="2"){
                   __main_listbox1.Items.Clear();
                   // OpenFileDialog gives a rooted path, and Path.Combine returns a rooted second
                   // argument unchanged, so b4pdir has no effect here.
-                  htStreams.Add("_main_a", new CStreamReader(System.IO.Path.Combine(b4pdir, ((FileDialog)(__main_opendialog)).FileName), System.Text.Encoding.UTF8));
+                  htStreams.Add("_main_a", new CStreamReader(System.IO.Path.Combine(b4pdir, __main_opendialog.FileName), System.Text.Encoding.UTF8));
                   var__main_ch=((System.IO.StreamReader)htStreams["_main_a"]).ReadToEnd();
                   if(htStreams.Contains("_main_a")){
                      ((IStream)htStreams["_main_a"]).Close();

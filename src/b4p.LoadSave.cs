@@ -175,7 +175,7 @@ public partial class b4p
                 // after. A SelectedIndex of -1 makes RemoveAt throw; the error branch above then
                 // switches it back on.
                 __main_listbox1.selectionEvent = false;
-                __main_listbox1.Items.RemoveAt((int)(__main_listbox1.SelectedIndex));
+                __main_listbox1.Items.RemoveAt(__main_listbox1.SelectedIndex);
                 __main_listbox1.selectionEvent = true;
                 __main_button28_click();
                 __main_button27_click();
@@ -183,7 +183,7 @@ public partial class b4p
             else
             {
                 __main_listbox1.selectionEvent = false;
-                __main_listbox1.Items.RemoveAt((int)(__main_listbox1.SelectedIndex));
+                __main_listbox1.Items.RemoveAt(__main_listbox1.SelectedIndex);
                 __main_listbox1.selectionEvent = true;
             }
         }

@@ -26,13 +26,13 @@ public partial class b4p {
 		string Function1Ret;
 		try {
 System.Windows.Forms.Cursor.Current = (("true").ToLower()!="false") ? System.Windows.Forms.Cursors.WaitCursor: System.Windows.Forms.Cursors.Default;
-if ((double)__main_listbox1.SelectedIndex>-1d) {
+if (__main_listbox1.SelectedIndex>-1d) {
 var_my1 ="0";
 var__main_terr ="1";
 var_j ="0";
 // A dot in the first item selects the path that calls button28 here and, through var__main_terr =
 // "1", button27 at the end, so the two always run as a pair.
-if ((double)__main_listbox1.Items.Count>0d && (((object)__main_listbox1.Items[0]).ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
+if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
 		    // The index is saved before button28 runs and written back after it.
 		    var_my1=__main_listbox1.SelectedIndex.ToString(cul);
 __main_button28_click();
@@ -60,7 +60,7 @@ var_5 =5d;
 var_6 =double.Parse (var_s, cul);
 // Six passes while var__main_mj runs from 1 to 6. On the sixth pass no name matches, so var_var
 // keeps "Ноги" and that section is searched twice. This is why a var_j of 6 is mapped to 5 below.
-while(var_6<=(double)var_5) {
+while(var_6<=var_5) {
 if (LCompareEqual (var__main_mj, "1")) {
 	    var_var =("Плечи");
 }
@@ -86,14 +86,14 @@ var_nm =(var_var.Length + Convert.ToDouble("2", cul)).ToString(cul);
 var_k ="0";
 var_7 =((Array)var__main_upr).GetLength(0) - 1d;
 var_8 =double.Parse (var_k, cul);
-while(var_8<=(double)var_7) {
+while(var_8<=var_7) {
     __main_ar.Add(((string[])var__main_upr)[(var_k == "" ? 0 : int.Parse ((var_k), cul))]);
 var_8 =double.Parse (var_k, cul) + 1;
 var_k =Convert.ToString (var_8);
 }
 		    // A later section that also lists the item overwrites var_j, so the last matching
 		    // section wins.
-		    if ((__main_ar.IndexOf(((object)__main_listbox1.Items[__main_listbox1.SelectedIndex]).ToString())).ToString(cul)!=(-1d).ToString(cul)) {
+		    if ((__main_ar.IndexOf(__main_listbox1.Items[__main_listbox1.SelectedIndex].ToString())).ToString(cul)!=(-1d).ToString(cul)) {
 						    var_j =var__main_mj;
 					    }
 // After the loop var__main_mj is left at "7".
@@ -130,7 +130,7 @@ var_nm =(var_var.Length + Convert.ToDouble("2", cul)).ToString(cul);
 var_k ="0";
 var_10 =((Array)var__main_upr).GetLength(0) - 1d;
 var_11 =double.Parse (var_k, cul);
-while(var_11<=(double)var_10) {
+while(var_11<=var_10) {
     __main_ar.Add(((string[])var__main_upr)[(var_k == "" ? 0 : int.Parse ((var_k), cul))]);
 var_11 =double.Parse (var_k, cul) + 1;
 var_k =Convert.ToString (var_11);
@@ -141,7 +141,7 @@ var_14 =double.Parse (var_i, cul);
 while(var_14<=var_12) {
 // The last equal entry wins. When none is equal, var_pos stays empty and the index below falls
 // back to 0.
-if ((__main_ar[(var_i == "" ? 0 : int.Parse ((var_i), cul))].ToString())==(((object)__main_listbox1.Items[__main_listbox1.SelectedIndex]).ToString())){
+if ((__main_ar[(var_i == "" ? 0 : int.Parse ((var_i), cul))].ToString())==(__main_listbox1.Items[__main_listbox1.SelectedIndex].ToString())){
 var_pos =var_i;
 }
 var_14 =double.Parse (var_i, cul) + 1;
@@ -210,7 +210,7 @@ if (LCompareEqual (var__main_down, "1")) {
 // scale does not matter.
 var_y = __main_bit.OR((uint) __main_dzem.lParam, 65535).ToString(cul);
 var_var =(__main_bit.XOR((uint)(var_y=="" ? 0 : double.Parse (var_y, cul)), 65535) / (2 * new DDouble( Convert.ToDouble("16", cul)))).ToString(cul);
-  if ((double)(var_var=="" ? 0 : double.Parse (var_var, cul))>(double)(var__main_yy=="" ? 0 : double.Parse (var__main_yy, cul))) {
+  if ((var_var=="" ? 0 : double.Parse (var_var, cul))>(var__main_yy=="" ? 0 : double.Parse (var__main_yy, cul))) {
     // 277 is WM_VSCROLL. wParam 0 scrolls one line up when the finger moves down, and 1 below
     // scrolls one line down when it moves up, so the content follows the finger.
     __main_dzem.PostMessage(277, 0, 0);
@@ -219,7 +219,7 @@ var_var =(__main_bit.XOR((uint)(var_y=="" ? 0 : double.Parse (var_y, cul)), 6553
     // position.
     var__main_yy =var_var;
   }
-  if ((double)(var_var=="" ? 0 : double.Parse (var_var, cul))<(double)(var__main_yy=="" ? 0 : double.Parse (var__main_yy, cul))) {
+  if ((var_var=="" ? 0 : double.Parse (var_var, cul))<(var__main_yy=="" ? 0 : double.Parse (var__main_yy, cul))) {
     __main_dzem.PostMessage(277, 1, 0);
     __main_form1.Refresh();
     var__main_yy =var_var;
@@ -275,7 +275,7 @@ var_a = (var_f.Length + Convert.ToDouble("2", cul)).ToString(cul);
 var_i ="0";
 var_4 =((Array)var__main_upr).GetLength(0) - 1d;
 var_5 =double.Parse (var_i, cul);
-while(var_5<=(double)var_4) {
+while(var_5<=var_4) {
 	    __main_combobox3.Items.Add(((string[])var__main_upr)[(var_i == "" ? 0 : int.Parse ((var_i), cul))]);
 var_5 =double.Parse (var_i, cul) + 1;
 var_i =Convert.ToString (var_5);
@@ -291,7 +291,7 @@ ShowError( e, "__main_read");
 }
 private string __main_button26_click() {
 		try {
-	    __main_textbox4.Text=((object)__main_combobox3.Items[__main_combobox3.SelectedIndex]).ToString();
+	    __main_textbox4.Text=__main_combobox3.Items[__main_combobox3.SelectedIndex].ToString();
 	    __main_button23_click();
 		    return "";
 		} catch (Exception e) { 
@@ -326,12 +326,12 @@ if ((!(Convert.ToString (__main_textbox4.Text) == Convert.ToString (""))) && (!L
       // The comparison list is rebuilt from listbox1 on every call. The match is exact and
       // case-sensitive.
       __main_arr1.Clear();
-if ((double)__main_listbox1.Items.Count>0d) {
+if (__main_listbox1.Items.Count>0d) {
 	    var_i="0";
 var_5=Convert.ToDouble(__main_listbox1.Items.Count)-1d;
 var_6=double.Parse(var_i,cul);
 while(var_6<=var_5) {
-	      __main_arr1.Add(((object)__main_listbox1.Items[(var_i == "" ? 0 : int.Parse ((var_i), cul))]).ToString());
+	      __main_arr1.Add(__main_listbox1.Items[(var_i == "" ? 0 : int.Parse ((var_i), cul))].ToString());
 var_6=double.Parse(var_i,cul)+1;
 var_i=Convert.ToString(var_6);
 }
@@ -339,7 +339,7 @@ var_i=Convert.ToString(var_6);
 		      if (MessageBox.Show("Это упражнение уже записано в График ваших занятий. Вы хотите еще раз добавить его?","Упражнение",MessageBoxButtons.YesNo,MessageBoxIcon.None,MessageBoxDefaultButton.Button1)==DialogResult.Yes) {
 		        // As in button29, a dot in the first item wraps the Add between button28 and
 		        // button27.
-		        if ((double)__main_listbox1.Items.Count>0d && (((object)__main_listbox1.Items[0]).ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
+		        if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
 __main_button28_click();
 __main_listbox1.Items.Add(__main_textbox4.Text);
 __main_button27_click();
@@ -352,7 +352,7 @@ __main_button27_click();
 		        	    __main_textbox4.Text="";
 		      }
 		    } else {
-		      if ((double)__main_listbox1.Items.Count>0d && (((object)__main_listbox1.Items[0]).ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
+		      if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
   __main_button28_click();
           __main_listbox1.Items.Add(__main_textbox4.Text);
           __main_button27_click();
@@ -363,7 +363,7 @@ __main_button27_click();
 		    __main_textbox4.Text = "";
 		    }
 } else {
-		      if ((double)__main_listbox1.Items.Count>0d && (((object)__main_listbox1.Items[0]).ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
+		      if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
   __main_button28_click();
           __main_listbox1.Items.Add(__main_textbox4.Text);
           __main_button27_click();
@@ -411,7 +411,7 @@ private string __main_button8_click() {
 		try {
 	  var_s =__main_combobox3.SelectedIndex.ToString(cul);
 	  var_s =(var_s=="" ? 0 : double.Parse (var_s, cul) + Convert.ToDouble("1", cul)).ToString(cul);
-          if ((double)(var_s=="" ? 0 : double.Parse (var_s, cul))>(double)__main_combobox3.Items.Count-1d) {
+          if ((var_s=="" ? 0 : double.Parse (var_s, cul))>__main_combobox3.Items.Count-1d) {
             var_s = "0";
           }
 	  __main_combobox3.SelectedIndex=(int)(var_s=="" ? 0 : double.Parse (var_s, cul));
@@ -435,7 +435,7 @@ ShowError( e, "__main_form7_show");
 }
 private string __main_combobox5_selectionchanged(string var_index, string var_value) {
 		try {
-	    __main_textbox4.Text=((object)__main_combobox5.Items[(int)(var_index=="" ? 0 : double.Parse (var_index, cul))]).ToString();
+	    __main_textbox4.Text=__main_combobox5.Items[(int)(var_index=="" ? 0 : double.Parse (var_index, cul))].ToString();
 		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_combobox5_selectionchanged");
@@ -470,23 +470,23 @@ if (!LCompareEqual (var_i, "")) {
     var_My1 =__main_textbox3.Text.Length.ToString(cul);
 // Widths before scaling by fixX: up to 9 characters 75, 10 to 12 gives 100, 13 to 16 gives 130,
 // and over 16 gives 150. Example: "Подходы" has 7 characters and gets 75 * fixX.
-if ((double)(var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("9", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("9", cul)) {
     var_ad =("75");
 } 
-if ((double)(var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("12", cul)) {
-if ((double)(var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("9", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("12", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("9", cul)) {
     var_ad =("100");
 } 
 }
-if ((double)(var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("16", cul)) {
-if ((double)(var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("12", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("16", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("12", cul)) {
     var_ad =("130");
 } 
 }
-if ((double)(var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("16", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("16", cul)) {
     var_ad =("150");
 } 
-		    __main_tbl.AddCol(typeof(string), __main_textbox3.Text, (int)(var_ad=="" ? (double)0 : double.Parse (var_ad, cul) * fixX), ("false").ToLower()!="false");
+		    __main_tbl.AddCol(typeof(string), __main_textbox3.Text, (int)(var_ad=="" ? 0 : double.Parse (var_ad, cul) * fixX), ("false").ToLower()!="false");
 		    __main_textbox3.Text = "";
 } else {
 MessageBox.Show("Введите имя столбца!","",MessageBoxButtons.OK,MessageBoxIcon.Question,MessageBoxDefaultButton.Button1);
@@ -560,7 +560,7 @@ private string __main_button37_click() {
 		try {
 	  var_s =__main_combobox3.SelectedIndex.ToString(cul);
 	  var_s =(var_s=="" ? 0 : double.Parse (var_s, cul) - Convert.ToDouble("1", cul)).ToString(cul);
-          if ((double)(var_s=="" ? 0 : double.Parse (var_s, cul))<0d) {
+          if ((var_s=="" ? 0 : double.Parse (var_s, cul))<0d) {
             var_s = (__main_combobox3.Items.Count - 1d).ToString(cul);
           }
 	  __main_combobox3.SelectedIndex=(int)(var_s=="" ? 0 : double.Parse (var_s, cul));
@@ -729,7 +729,7 @@ string var_i = "";
 double var_1, var_2;
 		string Function1Ret;
 		try {
-if ((double)__main_listbox1.Items.Count>0d) {
+if (__main_listbox1.Items.Count>0d) {
       if (MessageBox.Show("Вы уверены что хотите очистить весь график занятий?","Очистить График занятий",MessageBoxButtons.YesNo,MessageBoxIcon.Hand,MessageBoxDefaultButton.Button1)==DialogResult.Yes) {
      var_i ="0";
 var_1=Convert.ToDouble(__main_listbox1.Items.Count)-1d;
@@ -824,7 +824,7 @@ private string __main_button35_click() {
 		string Function1Ret;
 		try {
 	  var__main_per =((var__main_per=="" ? 0 : double.Parse (var__main_per, cul)) + Convert.ToDouble("1", cul)).ToString(cul);
-if ((double)(var__main_per=="" ? 0 : double.Parse (var__main_per, cul))>Convert.ToDouble("10", cul)) {
+if ((var__main_per=="" ? 0 : double.Parse (var__main_per, cul))>Convert.ToDouble("10", cul)) {
 	    var__main_per =("1");
 }
 	  __main_image11.MyBitmap=Other.GetBitmapFromString(b4pdir + "\\Бодибилдеры\\" + var__main_otl + "\\" + var__main_per + ".jpg");

@@ -380,7 +380,7 @@ public b4p(string[] args)
     _globals();
     __main_app_start();
     // The message loop starts only if the start sub has set shownForm.
-    if ((Telnorel.EnhancedControls.CEnhancedForm)(shownForm) != null) Application.Run((Form) shownForm);
+    if (shownForm != null) Application.Run(shownForm);
   } catch (Exception e) {
     // Any exception during startup ends the program after this message.
     MessageBox.Show("Error loading program.\n" + e.Message, "Basic4ppc", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
@@ -466,18 +466,18 @@ private string __main_button42_click()
 string var__main_i = "";
 try {
     //#Event:  Click
-    var__main_i = ((System.Windows.Forms.ListControl)(__main_combobox3)).SelectedIndex.ToString(cul);
+    var__main_i = __main_combobox3.SelectedIndex.ToString(cul);
     // Numbers travel as strings here. An empty string is read as 0 and any other value is parsed
     // with the cul culture.
-    var__main_i = (( (var__main_i == "") ? 0 : Double.Parse(var__main_i, (IFormatProvider)cul) ) - 1).ToString(cul);
+    var__main_i = (( (var__main_i == "") ? 0 : Double.Parse(var__main_i, cul) ) - 1).ToString(cul);
     // Steps the selection back by one and wraps to the last item. Index 0 gives -1 and wraps to
     // Count - 1. No selection (-1) gives -2 and also wraps. With an empty combo the result is
     // Count - 1 = -1, which clears the selection.
-    if (( (var__main_i == "") ? 0 : Double.Parse(var__main_i, (IFormatProvider)cul) ) < 0)
+    if (( (var__main_i == "") ? 0 : Double.Parse(var__main_i, cul) ) < 0)
     {
       var__main_i = (__main_combobox3.Items.Count - 1).ToString(cul);
     }
-    ((System.Windows.Forms.ListControl)(__main_combobox3)).SelectedIndex = (int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, (IFormatProvider)cul));
+    __main_combobox3.SelectedIndex = (int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul));
     return "";
   } catch (Exception e) {
     ShowError(e, "__main_button42_click");
@@ -612,23 +612,23 @@ try {
     {
       // Numbering happens only when the first item has no ".". Only item 0 is checked, so a list
       // that is already numbered is left alone. For example, "Squat" becomes "1.Squat".
-      if ((!( ((object)__main_listbox1.Items[(int)0]).ToString().IndexOf(".", 0).ToString(cul) != ((double)(-1)).ToString(cul) )).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+      if ((!( __main_listbox1.Items[0].ToString().IndexOf(".", 0).ToString(cul) != (-1).ToString(cul) )).ToString(cul).ToLower(cul).ToLower(cul) == "true")
       {
         var__main_n = (0).ToString(cul);
         var__main_i = (0).ToString(cul);
         tmp00004 = __main_listbox1.Items.Count - 1;
         
-        for(tmp00005=Double.Parse(var__main_i, (IFormatProvider)cul);tmp00005<=tmp00004;tmp00005=tmp00005+1) {
-          var__main_n = (((var__main_n == "") ? 0 : Double.Parse(var__main_n, (IFormatProvider)cul)) + 1).ToString(cul);
-          var__main_ns = ((object)__main_listbox1.Items[(int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, (IFormatProvider)cul))]).ToString();
+        for(tmp00005=Double.Parse(var__main_i, cul);tmp00005<=tmp00004;tmp00005=tmp00005+1) {
+          var__main_n = (((var__main_n == "") ? 0 : Double.Parse(var__main_n, cul)) + 1).ToString(cul);
+          var__main_ns = __main_listbox1.Items[(int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul))].ToString();
           __main_listbox1.selectionEvent = false;
           // selectionEvent is turned off only around the removal, so removing an item does not
           // raise the list's selection event. The insert that follows runs with it back on.
-          __main_listbox1.Items.RemoveAt((int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, (IFormatProvider)cul)));
+          __main_listbox1.Items.RemoveAt((int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul)));
           __main_listbox1.selectionEvent = true;
           // The item is put back at the same index, so order and count stay the same. n runs from
           // 1 while i runs from 0.
-          __main_listbox1.Items.Insert((int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, (IFormatProvider)cul)), (object)(var__main_n + "." + var__main_ns));
+          __main_listbox1.Items.Insert((int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul)), var__main_n + "." + var__main_ns);
           var__main_i = (tmp00005 + 1).ToString(cul);
         }
       }
@@ -716,21 +716,21 @@ try {
     var__main_ss = ((StreamReader)htStreams["_main_a"]).ReadToEnd();if (htStreams.Contains("_main_a")) { ((IStream)htStreams["_main_a"]).Close(); htStreams.Remove("_main_a"); GC.Collect(); }
     
     var__main_a = (var__main_value.Length + 2).ToString(cul);
-    var__main_d = (var__main_ss.IndexOf("@" + var__main_value + ":",0) + ((var__main_a == "") ? 0 : Double.Parse(var__main_a, (IFormatProvider)cul))).ToString(cul);
+    var__main_d = (var__main_ss.IndexOf("@" + var__main_value + ":",0) + ((var__main_a == "") ? 0 : Double.Parse(var__main_a, cul))).ToString(cul);
     // Cuts the section between "@value:" and "*value:" out of Setting.ini and splits it on commas.
     // The start offset is the marker index plus value.Length + 2, because "@" + value + ":" is
     // that long. For example, with ss = "@abc:x,y*abc:", d = 0 + 5 = 5, "*abc:" is at 8, the
     // length is 3, and the result is ["x", "y"]. The "*" marker must come after the "@" marker.
-    var__main_upr = Other.SubString(var__main_ss, (int)((var__main_d == "") ? 0 : Double.Parse(var__main_d, (IFormatProvider)cul)), (int)(var__main_ss.IndexOf("*" + var__main_value + ":",0) - ((var__main_d == "") ? 0 : Double.Parse(var__main_d, (IFormatProvider)cul)))).Split(",".ToCharArray());
+    var__main_upr = Other.SubString(var__main_ss, (int)((var__main_d == "") ? 0 : Double.Parse(var__main_d, cul)), (int)(var__main_ss.IndexOf("*" + var__main_value + ":",0) - ((var__main_d == "") ? 0 : Double.Parse(var__main_d, cul)))).Split(",".ToCharArray());
     var__main_i = (0).ToString(cul);
     tmp0000a = ((System.Array) var__main_upr).GetLength(0) - 1;
     
-    for(tmp0000b=Double.Parse(var__main_i, (IFormatProvider)cul);tmp0000b<=tmp0000a;tmp0000b=tmp0000b+1) {
-      tmp0000c = ((string[])var__main_upr)[(int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, (IFormatProvider)cul))];
-      __main_combobox5.Items.Add((object)(tmp0000c == null ? "" : tmp0000c));
+    for(tmp0000b=Double.Parse(var__main_i, cul);tmp0000b<=tmp0000a;tmp0000b=tmp0000b+1) {
+      tmp0000c = ((string[])var__main_upr)[(int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul))];
+      __main_combobox5.Items.Add(tmp0000c == null ? "" : tmp0000c);
       var__main_i = (tmp0000b + 1).ToString(cul);
     }
-    ((System.Windows.Forms.ListControl)(__main_combobox5)).SelectedIndex = 0;
+    __main_combobox5.SelectedIndex = 0;
     return "";
   } catch (Exception e) {
     ShowError(e, "__main_combobox6_selectionchanged");
