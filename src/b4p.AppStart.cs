@@ -87,7 +87,7 @@ namespace Telnorel {
             else {
                goto__main_button16_click=1;
                __main_opendialog.Filter="XML Files|*.xml";
-               if(((Int32)(__main_opendialog.ShowDialog())).ToString(cul)!="2"){
+               if(__main_opendialog.ShowDialog()!=DialogResult.Cancel){
                   __main_tbl.LoadXML(__main_opendialog.FileName);
                }
             }
@@ -698,7 +698,7 @@ namespace Telnorel {
                   __main_form3.show();
                }
                else {
-                  ((Int32)(MessageBox.Show("Выберите место занятий!", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))).ToString(cul);
+                  MessageBox.Show("Выберите место занятий!", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                }
             }
             return "";
@@ -913,8 +913,7 @@ namespace Telnorel {
             else {
                goto__main_menu24_click=1;
                __main_opendialog.Filter="SAV Files|*.sav";
-               // 2 is DialogResult.Cancel; any other result goes on to load.
-               if(((Int32)(__main_opendialog.ShowDialog())).ToString(cul)!="2"){
+               if(__main_opendialog.ShowDialog()!=DialogResult.Cancel){
                   __main_listbox1.Items.Clear();
                   // OpenFileDialog gives a rooted path, and Path.Combine returns a rooted second
                   // argument unchanged, so b4pdir has no effect here.

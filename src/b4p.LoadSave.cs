@@ -377,9 +377,7 @@ public partial class b4p
             }
 
             __main_savedialog.Filter = "SAV Files|*.sav";
-            // 2 is DialogResult.Cancel, so the file is written only when the dialog was not
-            // cancelled.
-            if (((int) (__main_savedialog.ShowDialog())).ToString(cul) != "2")
+            if (__main_savedialog.ShowDialog() != DialogResult.Cancel)
             {
                 // ".sav" is always added to the name the dialog returns.
                 htStreams.Add("_main_a", new CStreamWriter(Path.Combine(b4pdir, __main_savedialog.FileName+".sav"), false, System.Text.Encoding.UTF8));
@@ -439,9 +437,9 @@ public partial class b4p
         else
         {
             vari__177 = 1;
-            // 6 is DialogResult.Yes. data.xml is kept beside b4p.exe.
-            if (((int) (MessageBox.Show("Вы хотите сохранить изменения?", "Сохранить", MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1))).ToString(cul) ==
-                "6")
+            // data.xml is kept beside b4p.exe.
+            if (MessageBox.Show("Вы хотите сохранить изменения?", "Сохранить", MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1) ==
+                DialogResult.Yes)
             {
                 __main_tbl.SaveXML(Path.Combine(b4pdir, "data.xml"));
             }
@@ -493,8 +491,8 @@ public partial class b4p
         {
             vari__182 = 1;
             __main_savedialog.Filter = "XML Files|*.xml";
-            // 2 is DialogResult.Cancel. ".xml" is always added to the chosen name.
-            if (((int) (__main_savedialog.ShowDialog())).ToString(cul) != "2")
+            // ".xml" is always added to the chosen name.
+            if (__main_savedialog.ShowDialog() != DialogResult.Cancel)
             {
                 __main_tbl.SaveXML(__main_savedialog.FileName+".xml");
             }

@@ -401,7 +401,7 @@ private string __main_button40_click()
 {
 try {
     //#Event:  Click
-    if (((int)System.Windows.Forms.MessageBox.Show("Вы действительно хотите удалить столбец " + ((char)('"')).ToString(cul) + __main_tbl.TableStyles[0].GridColumnStyles[__main_tbl.CurrentCell.ColumnNumber].MappingName + ((char)('"')).ToString(cul) + "?", "Удаление столбца", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxDefaultButton.Button1)).ToString(cul) == "6")
+    if (System.Windows.Forms.MessageBox.Show("Вы действительно хотите удалить столбец \"" + __main_tbl.TableStyles[0].GridColumnStyles[__main_tbl.CurrentCell.ColumnNumber].MappingName + "\"?", "Удаление столбца", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxDefaultButton.Button1) == System.Windows.Forms.DialogResult.Yes)
     {
       // The column at the current cell is removed by its MappingName, the same name the prompt
       // showed.
