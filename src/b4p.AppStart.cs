@@ -40,12 +40,12 @@ namespace Telnorel {
          try{
             // ck1 has just been set to true, so only the first branch can run and ck2 always ends
             // unchecked.
-            __main_ck1.Checked=Boolean.Parse("true".ToLower(cul));
-            if(__main_ck1.Checked.ToString(cul).ToLower(cul)=="true"){
-               __main_ck2.Checked=Boolean.Parse("false".ToLower(cul));
+            __main_ck1.Checked=true;
+            if(__main_ck1.Checked){
+               __main_ck2.Checked=false;
             }
-            if(__main_ck1.Checked.ToString(cul).ToLower(cul)=="false"){
-               __main_ck2.Checked=Boolean.Parse("true".ToLower(cul));
+            if(!__main_ck1.Checked){
+               __main_ck2.Checked=true;
             }
             return "";
                    } catch (Exception exc){
@@ -194,9 +194,9 @@ namespace Telnorel {
       { 
          
          try{
-            __main_checkbox3.Checked=Boolean.Parse("true".ToLower(cul));
-            __main_checkbox2.Checked=Boolean.Parse("false".ToLower(cul));
-            __main_checkbox4.Checked=Boolean.Parse("false".ToLower(cul));
+            __main_checkbox3.Checked=true;
+            __main_checkbox2.Checked=false;
+            __main_checkbox4.Checked=false;
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_image9_click");
@@ -302,11 +302,11 @@ namespace Telnorel {
          
          try{
             // Keeps ck1 and ck2 opposite: whatever state ck2 takes, ck1 gets the other.
-            if(__main_ck2.Checked.ToString(cul).ToLower(cul)=="true"){
-               __main_ck1.Checked=Boolean.Parse("false".ToLower(cul));
+            if(__main_ck2.Checked){
+               __main_ck1.Checked=false;
             }
-            if(__main_ck2.Checked.ToString(cul).ToLower(cul)=="false"){
-               __main_ck1.Checked=Boolean.Parse("true".ToLower(cul));
+            if(!__main_ck2.Checked){
+               __main_ck1.Checked=true;
             }
             return "";
                    } catch (Exception exc){
@@ -332,9 +332,9 @@ namespace Telnorel {
          try{
             // checkbox2, checkbox3 and checkbox4 act as one group: the clicked box is checked and
             // the other two are cleared.
-            __main_checkbox2.Checked=Boolean.Parse("true".ToLower(cul));
-            __main_checkbox3.Checked=Boolean.Parse("false".ToLower(cul));
-            __main_checkbox4.Checked=Boolean.Parse("false".ToLower(cul));
+            __main_checkbox2.Checked=true;
+            __main_checkbox3.Checked=false;
+            __main_checkbox4.Checked=false;
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_checkbox2_click");
@@ -467,8 +467,8 @@ namespace Telnorel {
             // Both are set to true after button26 runs, so clicking checkbox1 never leaves it
             // unchecked.
             __main_button26_click();
-            __main_menu16.Checked=Boolean.Parse("true".ToLower(cul));
-            __main_checkbox1.Checked=Boolean.Parse("true".ToLower(cul));
+            __main_menu16.Checked=true;
+            __main_checkbox1.Checked=true;
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_checkbox1_click");
@@ -509,9 +509,7 @@ namespace Telnorel {
       { 
          
          try{
-            // The condition is constant, so this always shows the wait cursor, and the matching
-            // assignment at the end always restores the default.
-            Cursor.Current=Boolean.Parse("true".ToLower(cul)) ? Cursors.WaitCursor : Cursors.Default;
+            Cursor.Current=Cursors.WaitCursor;
             __main_form1.show();
             // The old instance's entry in the reverse name map is dropped before the field is
             // replaced, so the map keeps no name for an object htControls no longer holds.
@@ -519,21 +517,21 @@ namespace Telnorel {
                CEnhancedObject.htShemotAzamim.Remove(htControls["__main_dzem"]);
             }
             // All three hooks attach to textbox2 on main.
-            __main_dzem=new dzEventsMagic.dzEventsMagic((Control)CEnhancedObject.GetControlStringOrRef("main","textbox2"), Boolean.Parse("false".ToLower(cul)));
+            __main_dzem=new dzEventsMagic.dzEventsMagic((Control)CEnhancedObject.GetControlStringOrRef("main","textbox2"), false);
             htControls["__main_dzem"]=__main_dzem;
             CEnhancedObject.htShemotAzamim[__main_dzem]="__main_dzem";
             __main_dzem.MagicEvent+=new EventHandler(CEnhancedObject.MetapelEruim);
             if(htControls["__main_dzup"]!=null){
                CEnhancedObject.htShemotAzamim.Remove(htControls["__main_dzup"]);
             }
-            __main_dzup=new dzEventsMagic.dzEventsMagic((Control)CEnhancedObject.GetControlStringOrRef("main","textbox2"), Boolean.Parse("false".ToLower(cul)));
+            __main_dzup=new dzEventsMagic.dzEventsMagic((Control)CEnhancedObject.GetControlStringOrRef("main","textbox2"), false);
             htControls["__main_dzup"]=__main_dzup;
             CEnhancedObject.htShemotAzamim[__main_dzup]="__main_dzup";
             __main_dzup.MagicEvent+=new EventHandler(CEnhancedObject.MetapelEruim);
             if(htControls["__main_dzdown"]!=null){
                CEnhancedObject.htShemotAzamim.Remove(htControls["__main_dzdown"]);
             }
-            __main_dzdown=new dzEventsMagic.dzEventsMagic((Control)CEnhancedObject.GetControlStringOrRef("main","textbox2"), Boolean.Parse("false".ToLower(cul)));
+            __main_dzdown=new dzEventsMagic.dzEventsMagic((Control)CEnhancedObject.GetControlStringOrRef("main","textbox2"), false);
             htControls["__main_dzdown"]=__main_dzdown;
             CEnhancedObject.htShemotAzamim[__main_dzdown]="__main_dzdown";
             __main_dzdown.MagicEvent+=new EventHandler(CEnhancedObject.MetapelEruim);
@@ -564,7 +562,7 @@ namespace Telnorel {
             __main_image5.MyBitmap=Other.GetBitmapFromString(__main_il1[3]);
             __main_image6.MyBitmap=Other.GetBitmapFromString(__main_il1[2]);
             __main_image3.MyBitmap=Other.GetBitmapFromString(__main_il1[1]);
-            Cursor.Current=Boolean.Parse("false".ToLower(cul)) ? Cursors.WaitCursor : Cursors.Default;
+            Cursor.Current=Cursors.Default;
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_app_start");
@@ -659,42 +657,42 @@ namespace Telnorel {
          try{
             // ck1 mode enables every muscle group along with the combobox3, button42 and button43
             // navigation.
-            if(__main_ck1.Checked.ToString(cul).ToLower(cul)=="true"){
-               __main_ibutton1.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_ibutton2.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_ibutton3.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_ibutton4.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_ibutton5.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_button10.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_button11.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_button8.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_combobox3.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_checkbox1.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_menu16.Enabled=Boolean.Parse("true".ToLower(cul));
+            if(__main_ck1.Checked){
+               __main_ibutton1.Enabled=true;
+               __main_ibutton2.Enabled=true;
+               __main_ibutton3.Enabled=true;
+               __main_ibutton4.Enabled=true;
+               __main_ibutton5.Enabled=true;
+               __main_button10.Enabled=true;
+               __main_button11.Enabled=true;
+               __main_button8.Enabled=true;
+               __main_combobox3.Enabled=true;
+               __main_checkbox1.Enabled=true;
+               __main_menu16.Enabled=true;
                __main_form3.show();
-               __main_button42.Enabled=Boolean.Parse("true".ToLower(cul));
-               __main_button43.Enabled=Boolean.Parse("true".ToLower(cul));
+               __main_button42.Enabled=true;
+               __main_button43.Enabled=true;
                var__main_gl="0";
                var__main_v="1";
             }
             else {
                // ck2 mode leaves only ibutton4 enabled, which is Пресс at index 3 of combobox1,
                // and shows Дом\Пресс\1.png.
-               if(__main_ck2.Checked.ToString(cul).ToLower(cul)=="true"){
+               if(__main_ck2.Checked){
                   var__main_gl="1";
                   var__main_v="1";
-                  __main_button42.Enabled=Boolean.Parse("false".ToLower(cul));
-                  __main_button43.Enabled=Boolean.Parse("false".ToLower(cul));
-                  __main_checkbox1.Checked=Boolean.Parse("false".ToLower(cul));
+                  __main_button42.Enabled=false;
+                  __main_button43.Enabled=false;
+                  __main_checkbox1.Checked=false;
                                                                                                                                                  __main_image1.MyBitmap=Other.GetBitmapFromString(b4pdir+"\\Дом\\Пресс\\1.png");
-                  __main_menu16.Checked=Boolean.Parse("false".ToLower(cul));
-                  __main_combobox3.Enabled=Boolean.Parse("false".ToLower(cul));
-                  __main_button8.Enabled=Boolean.Parse("false".ToLower(cul));
-                  __main_ibutton1.Enabled=Boolean.Parse("false".ToLower(cul));
-                  __main_ibutton2.Enabled=Boolean.Parse("false".ToLower(cul));
-                  __main_ibutton3.Enabled=Boolean.Parse("false".ToLower(cul));
-                  __main_ibutton4.Enabled=Boolean.Parse("true".ToLower(cul));
-                  __main_ibutton5.Enabled=Boolean.Parse("false".ToLower(cul));
+                  __main_menu16.Checked=false;
+                  __main_combobox3.Enabled=false;
+                  __main_button8.Enabled=false;
+                  __main_ibutton1.Enabled=false;
+                  __main_ibutton2.Enabled=false;
+                  __main_ibutton3.Enabled=false;
+                  __main_ibutton4.Enabled=true;
+                  __main_ibutton5.Enabled=false;
                   __main_form3.show();
                }
                else {
@@ -852,9 +850,9 @@ namespace Telnorel {
       { 
          
          try{
-            __main_checkbox4.Checked=Boolean.Parse("true".ToLower(cul));
-            __main_checkbox3.Checked=Boolean.Parse("false".ToLower(cul));
-            __main_checkbox2.Checked=Boolean.Parse("false".ToLower(cul));
+            __main_checkbox4.Checked=true;
+            __main_checkbox3.Checked=false;
+            __main_checkbox2.Checked=false;
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_checkbox4_click");
@@ -865,11 +863,11 @@ namespace Telnorel {
       { 
          
          try{
-            Cursor.Current=Boolean.Parse("true".ToLower(cul)) ? Cursors.WaitCursor : Cursors.Default;
+            Cursor.Current=Cursors.WaitCursor;
             __main_button11_click();
             __main_image4.MyBitmap=Other.GetBitmapFromString(new Bitmap(__main_image2.MyBitmap));
             __main_form6.show();
-            Cursor.Current=Boolean.Parse("false".ToLower(cul)) ? Cursors.WaitCursor : Cursors.Default;
+            Cursor.Current=Cursors.Default;
             return "";
                    } catch (Exception exc){
             ShowError(exc, "__main_image4_click");

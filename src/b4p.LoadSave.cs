@@ -16,7 +16,7 @@ public partial class b4p
         {
         string var_a = "";
         string var_b = "";
-        if ((__main_ck2.Checked.ToString(cul)).ToLower(cul) == "true")
+        if (__main_ck2.Checked)
         {
             // An empty counter counts as 0, so the first press shows 1.png. The counter cycles 1
             // to 5: after "5" it becomes 6, which fails the next check and resets to "1".
@@ -136,13 +136,13 @@ public partial class b4p
             if ((__main_arr1.IndexOf(((__main_combobox3.Items[__main_combobox3.SelectedIndex])).ToString()).ToString(cul)) !=
                 (-1).ToString(cul))
             {
-                __main_checkbox1.Checked = bool.Parse(("true").ToLower(cul));
-                __main_menu16.Checked = bool.Parse(("true").ToLower(cul));
+                __main_checkbox1.Checked = true;
+                __main_menu16.Checked = true;
             }
             else
             {
-                __main_checkbox1.Checked = bool.Parse(("false").ToLower(cul));
-                __main_menu16.Checked = bool.Parse(("false").ToLower(cul));
+                __main_checkbox1.Checked = false;
+                __main_menu16.Checked = false;
             }
         }
         return "";
@@ -320,9 +320,9 @@ public partial class b4p
         try
         {
         // Only checkbox2 ends up ticked, which makes the three checkboxes act as one choice.
-        __main_checkbox2.Checked = bool.Parse(("true").ToLower(cul));
-        __main_checkbox3.Checked = bool.Parse(("false").ToLower(cul));
-        __main_checkbox4.Checked = bool.Parse(("false").ToLower(cul));
+        __main_checkbox2.Checked = true;
+        __main_checkbox3.Checked = false;
+        __main_checkbox4.Checked = false;
         return "";
         }
         catch (Exception ex)

@@ -25,7 +25,7 @@ public partial class b4p {
 		double var_5, var_6, var_7, var_8, var_10, var_11, var_12, var_14;
 		string Function1Ret;
 		try {
-System.Windows.Forms.Cursor.Current = (("true").ToLower()!="false") ? System.Windows.Forms.Cursors.WaitCursor: System.Windows.Forms.Cursors.Default;
+System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 if (__main_listbox1.SelectedIndex>-1d) {
 var_my1 ="0";
 var__main_terr ="1";
@@ -44,7 +44,7 @@ if (LCompareEqual (var__main_mj, "0")) {
 var__main_mj ="1";
 } 
 __main_ar.Clear();
-	    __main_ck1.Checked=(("true").ToLower()!="false");
+	    __main_ck1.Checked=true;
 	    // The stream is closed and its key removed right after reading. This frees the key
 	    // "_main_a", which every reader in this class shares, for the next Add.
 	    htStreams.Add("_main_a",new CStreamReader(Path.Combine(b4pdir,"Setting.ini"),System.Text.Encoding.UTF8));
@@ -173,7 +173,7 @@ if (LCompareEqual (var__main_terr, "1")) {
 __main_button27_click();
 } 
 }
-System.Windows.Forms.Cursor.Current = (("false").ToLower()!="false") ? System.Windows.Forms.Cursors.WaitCursor: System.Windows.Forms.Cursors.Default;
+System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 		    Function1Ret ="";
 		} catch (Exception e) { 
 ShowError( e, "__main_button29_click");
@@ -486,7 +486,7 @@ if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("12", cul))
 if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("16", cul)) {
     var_ad =("150");
 } 
-		    __main_tbl.AddCol(typeof(string), __main_textbox3.Text, (int)(var_ad=="" ? 0 : double.Parse (var_ad, cul) * fixX), ("false").ToLower()!="false");
+		    __main_tbl.AddCol(typeof(string), __main_textbox3.Text, (int)(var_ad=="" ? 0 : double.Parse (var_ad, cul) * fixX), false);
 		    __main_textbox3.Text = "";
 } else {
 MessageBox.Show("Введите имя столбца!","",MessageBoxButtons.OK,MessageBoxIcon.Question,MessageBoxDefaultButton.Button1);
@@ -515,11 +515,11 @@ ShowError( e, "__main_button39_click");
 private string __main_ck1_click() {
 		string Function1Ret;
 		try {
-if (Convert.ToString (__main_ck1.Checked).ToString().ToLower(cul)=="true") {
-	    __main_ck2.Checked=(("false").ToLower()!="false");
+if (__main_ck1.Checked) {
+	    __main_ck2.Checked=false;
 }
-if (Convert.ToString (__main_ck1.Checked).ToString().ToLower(cul)=="false") {
-	    __main_ck2.Checked=(("true").ToLower()!="false");
+if (!__main_ck1.Checked) {
+	    __main_ck2.Checked=true;
 }
 		    Function1Ret ="";
 		} catch (Exception e) { 
@@ -533,9 +533,9 @@ ShowError( e, "__main_ck1_click");
 /// </summary>
 private string __main_checkbox3_click() {
 		try {
-	    __main_checkbox3.Checked=(("true").ToLower()!="false");
-	    __main_checkbox2.Checked=(("false").ToLower()!="false");
-	    __main_checkbox4.Checked=(("false").ToLower()!="false");
+	    __main_checkbox3.Checked=true;
+	    __main_checkbox2.Checked=false;
+	    __main_checkbox4.Checked=false;
 		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_checkbox3_click");
@@ -673,19 +673,19 @@ ShowError( e, "__main_menu23_click");
 private string __main_button34_click() {
 		string Function1Ret;
 		try {
-if (Convert.ToString (__main_checkbox2.Checked).ToString().ToLower(cul)=="true") {
+if (__main_checkbox2.Checked) {
 	    var__main_otl =("Джoни Джeксoн");
 	    __main_read2();
 	    __main_form10.show();
 	    __main_label3.Text = (" " + var__main_otl);
 }
-if (Convert.ToString (__main_checkbox3.Checked).ToString().ToLower(cul)=="true") {
+if (__main_checkbox3.Checked) {
 	    var__main_otl =("Дeнис Сeргoвский");
 	    __main_read2();
 	    __main_form10.show();
 	    __main_label3.Text = (" " + var__main_otl);
 }
-if (Convert.ToString (__main_checkbox4.Checked).ToString().ToLower(cul)=="true") {
+if (__main_checkbox4.Checked) {
 	    var__main_otl =("Алeксeй Лeсукoв");
 	    __main_read2();
 	    __main_form10.show();
@@ -770,9 +770,9 @@ ShowError( e, "__main_menu11_click");
 }
 private string __main_image10_click() {
 		try {
-	    __main_checkbox4.Checked=(("true").ToLower()!="false");
-	    __main_checkbox3.Checked=(("false").ToLower()!="false");
-	    __main_checkbox2.Checked=(("false").ToLower()!="false");
+	    __main_checkbox4.Checked=true;
+	    __main_checkbox3.Checked=false;
+	    __main_checkbox2.Checked=false;
 		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_image10_click");

@@ -546,7 +546,7 @@ try {
     //#Event:  Click
     __main_button26_click();
     // The menu item is checked only after __main_button26_click has returned.
-    __main_menu16.Checked = Boolean.Parse("true".ToLower(cul));
+    __main_menu16.Checked = true;
     return "";
   } catch (Exception e) {
     ShowError(e, "__main_menu16_click");
@@ -571,14 +571,14 @@ private string __main_image6_click()
 {
 try {
     //#Event:  Click
-    __main_ck2.Checked = Boolean.Parse("true".ToLower(cul));
-    if (__main_ck2.Checked.ToString(cul).ToLower(cul) == "true")
+    __main_ck2.Checked = true;
+    if (__main_ck2.Checked)
     {
-      __main_ck1.Checked = Boolean.Parse("false".ToLower(cul));
+      __main_ck1.Checked = false;
     }
-    if (__main_ck2.Checked.ToString(cul).ToLower(cul) == "false")
+    if (!__main_ck2.Checked)
     {
-      __main_ck1.Checked = Boolean.Parse("true".ToLower(cul));
+      __main_ck1.Checked = true;
     }
     return "";
   } catch (Exception e) {
