@@ -23,7 +23,6 @@ public partial class b4p {
 		string var_k = "";
 		string var_l = "";
 		double var_5, var_6, var_7, var_8, var_10, var_11, var_12, var_14;
-		string Function1Ret;
 		try {
 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 if (__main_listbox1.SelectedIndex>-1d) {
@@ -174,12 +173,11 @@ __main_button27_click();
 } 
 }
 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_button29_click");
-			Function1Ret = "";
+			return "";
 		}
-		return Function1Ret;
 }
 /// <summary>
 /// Turns a drag into scrolling. While var__main_down is "1", each event compares the new vertical
@@ -191,7 +189,6 @@ string var_var = "";
 string var_y = "";
 int err_num= 0;
 bool resume = false;
-		string Function1Ret;
 		try {
 if (err__main_dzem_magicevent>0) {
 var_y = localVars[1];
@@ -226,7 +223,7 @@ var_var =(__main_bit.XOR((uint)(var_y=="" ? 0 : double.Parse (var_y, cul)), 6553
   }
 }
 }
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 // When the body throws, the locals are saved and the method calls itself with the error counter at
 // 1. That call sets resume, skips the body and returns "", so the error is dropped instead of
@@ -237,13 +234,12 @@ if (err_num>0){
   localVars=new string[2];
   localVars[0] = var_var;
   localVars[1] = var_y;
-  Function1Ret =__main_dzem_magicevent();
+  return __main_dzem_magicevent();
 } else {
 ShowError( e, "__main_dzem_magicevent");
-			Function1Ret = "";
+			return "";
 }
 		}
-		return Function1Ret;
 }
 /// <summary>
 /// Fills combobox3 with the exercises of the section named by var__main_kis in Setting.ini, selects
@@ -256,7 +252,6 @@ string var_f = "";
 string var_i = "";
 string var_j = "";
 double var_4, var_5;
-string Function1Ret;
 		try {
 var_f = var__main_kis;
 	    __main_combobox3.Items.Clear();
@@ -282,12 +277,11 @@ var_i =Convert.ToString (var_5);
 }
 	    __main_combobox3.SelectedIndex=0;
 	    __main_form4.show();
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_read");
-			Function1Ret = "";
+			return "";
 		}
-		return Function1Ret;
 }
 private string __main_button26_click() {
 		try {
@@ -309,7 +303,6 @@ string var_a = "";
 int err_num= 0;
 bool resume = false;
 double var_5, var_6;
-		string Function1Ret;
 		try {
 if (err__main_button23_click>0) {
 var_a = localVars[1];
@@ -375,7 +368,7 @@ __main_button27_click();
 		    }
 }
 }
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 if (err_num>0){
   lastError=e;
@@ -383,13 +376,12 @@ if (err_num>0){
   localVars=new string[2];
   localVars[0] = var_i;
   localVars[1] = var_a;
-  Function1Ret =__main_button23_click();
+  return __main_button23_click();
 } else {
 ShowError( e, "__main_button23_click");
-			Function1Ret = "";
+			return "";
 }
 		}
-		return Function1Ret;
 }
 private string __main_combobox3_selectionchanged(string var_index, string var_value) {
 		try {
@@ -407,7 +399,6 @@ ShowError( e, "__main_combobox3_selectionchanged");
 /// </summary>
 private string __main_button8_click() {
 		string var_s = "";
-		string Function1Ret;
 		try {
 	  var_s =__main_combobox3.SelectedIndex.ToString(cul);
 	  var_s =(var_s=="" ? 0 : double.Parse (var_s, cul) + Convert.ToDouble("1", cul)).ToString(cul);
@@ -416,12 +407,11 @@ private string __main_button8_click() {
           }
 	  __main_combobox3.SelectedIndex=(int)(var_s=="" ? 0 : double.Parse (var_s, cul));
 	  __main_form5.show();
-	    Function1Ret ="";
+	    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_button8_click");
-			Function1Ret = "";
+			return "";
 		}
-		return Function1Ret;
 }
 private string __main_form7_show() {
 		try {
@@ -451,7 +441,6 @@ string var_My1 = "";
 string var_ad = "";
 int err_num= 0;
 bool resume = false;
-		string Function1Ret;
 		try {
 if (err__main_button39_click>0) {
 var_ad = localVars[2];
@@ -492,7 +481,7 @@ if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("16", cul))
 MessageBox.Show("Введите имя столбца!","",MessageBoxButtons.OK,MessageBoxIcon.Question,MessageBoxDefaultButton.Button1);
 }
 }
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 if (err_num>0){
   lastError=e;
@@ -501,19 +490,17 @@ if (err_num>0){
   localVars[0] = var_i;
   localVars[1] = var_My1;
   localVars[2] = var_ad;
-  Function1Ret =__main_button39_click();
+  return __main_button39_click();
 } else {
 ShowError( e, "__main_button39_click");
-			Function1Ret = "";
+			return "";
 }
 		}
-		return Function1Ret;
 }
 /// <summary>
 /// ck2 is always set to the opposite of ck1.
 /// </summary>
 private string __main_ck1_click() {
-		string Function1Ret;
 		try {
 if (__main_ck1.Checked) {
 	    __main_ck2.Checked=false;
@@ -521,12 +508,11 @@ if (__main_ck1.Checked) {
 if (!__main_ck1.Checked) {
 	    __main_ck2.Checked=true;
 }
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_ck1_click");
-			Function1Ret = "";
+			return "";
 		}
-		return Function1Ret;
 }
 /// <summary>
 /// Checks checkbox3 and clears the other two. image10_click does the same for checkbox4.
@@ -556,7 +542,6 @@ ShowError( e, "__main_menu13_click");
 /// </summary>
 private string __main_button37_click() {
 		string var_s = "";
-		string Function1Ret;
 		try {
 	  var_s =__main_combobox3.SelectedIndex.ToString(cul);
 	  var_s =(var_s=="" ? 0 : double.Parse (var_s, cul) - Convert.ToDouble("1", cul)).ToString(cul);
@@ -565,12 +550,11 @@ private string __main_button37_click() {
           }
 	  __main_combobox3.SelectedIndex=(int)(var_s=="" ? 0 : double.Parse (var_s, cul));
 	  __main_form5.show();
-	    Function1Ret ="";
+	    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_button37_click");
-			Function1Ret = "";
+			return "";
 		}
-		return Function1Ret;
 }
 private string __main_menu19_click() {
 		try {
@@ -671,7 +655,6 @@ ShowError( e, "__main_menu23_click");
 /// and the last name stays in var__main_otl.
 /// </summary>
 private string __main_button34_click() {
-		string Function1Ret;
 		try {
 if (__main_checkbox2.Checked) {
 	    var__main_otl =("Джoни Джeксoн");
@@ -691,12 +674,11 @@ if (__main_checkbox4.Checked) {
 	    __main_form10.show();
 	    __main_label3.Text = (" " + var__main_otl);
 }
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_button34_click");
-			Function1Ret = "";
+			return "";
 		}
-		return Function1Ret;
 }
 private string __main_ibutton5_click() {
 		try {
@@ -727,7 +709,6 @@ ShowError( e, "__main_textbox2_gotfocus");
 private string __main_button38_click() {
 string var_i = "";
 double var_1, var_2;
-		string Function1Ret;
 		try {
 if (__main_listbox1.Items.Count>0d) {
       if (MessageBox.Show("Вы уверены что хотите очистить весь график занятий?","Очистить График занятий",MessageBoxButtons.YesNo,MessageBoxIcon.Hand,MessageBoxDefaultButton.Button1)==DialogResult.Yes) {
@@ -743,12 +724,11 @@ var_i=Convert.ToString(var_2);
 }
 }
 }
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_button38_click");
-			Function1Ret = "";
+			return "";
 		}
-		return Function1Ret;
 }
 private string __main_button31_click() {
 		try {
@@ -821,19 +801,17 @@ ShowError( e, "__main_ibutton4_click");
 /// under Бодибилдеры. Example: "10" becomes "1", and an empty value becomes "1".
 /// </summary>
 private string __main_button35_click() {
-		string Function1Ret;
 		try {
 	  var__main_per =((var__main_per=="" ? 0 : double.Parse (var__main_per, cul)) + Convert.ToDouble("1", cul)).ToString(cul);
 if ((var__main_per=="" ? 0 : double.Parse (var__main_per, cul))>Convert.ToDouble("10", cul)) {
 	    var__main_per =("1");
 }
 	  __main_image11.MyBitmap=Other.GetBitmapFromString(b4pdir + "\\Бодибилдеры\\" + var__main_otl + "\\" + var__main_per + ".jpg");
-		    Function1Ret ="";
+		    return "";
 		} catch (Exception e) { 
 ShowError( e, "__main_button35_click");
-			Function1Ret = "";
+			return "";
 		}
-		return Function1Ret;
 }
 private string __main_button30_click() {
 		try {

@@ -432,7 +432,6 @@ private string __main_form1_show()
 string var__main_i = "";
 
 double tmp00001,tmp00002;
-string tmp00003;
 try {
     //#Event: Show
     __main_button1.BringToFront();
@@ -699,7 +698,6 @@ private string __main_combobox6_selectionchanged(string var__main_index, string 
 string var__main_a = "";
 string var__main_d = "";
 string var__main_i = "";
-string var__main_j = "";
 string var__main_ss = "";
 
 double tmp0000a,tmp0000b;
