@@ -156,7 +156,7 @@ public partial class b4p
 
     private string __main_button24_click()
     {
-        int vari__200 = 0;
+        int goto__main_button24_click = 0;
         try
         {
         if (err__main_button24_click == 1)
@@ -166,9 +166,9 @@ public partial class b4p
         }
         else
         {
-            vari__200 = 1;
-            // With an empty list, Items[0] throws after vari__200 is set, so the error is recorded
-            // rather than shown.
+            goto__main_button24_click = 1;
+            // With an empty list, Items[0] throws after goto__main_button24_click is set, so the
+            // error is recorded rather than shown.
             if ((((__main_listbox1.Items[0])).ToString().IndexOf(".", 0)).ToString(cul) != (-1).ToString(cul))
             {
                 // Selection handling is switched off around the removal and switched back on right
@@ -191,10 +191,10 @@ public partial class b4p
         }
         catch (Exception ex)
         {
-                if (vari__200 > 0)
+                if (goto__main_button24_click > 0)
                 {
                     lastError = ex;
-                err__main_button24_click = vari__200;
+                err__main_button24_click = goto__main_button24_click;
                 localVars = new string [0];
                 // This call runs with the error flag at 1, so it only resets the flag, switches
                 // the list's selection handling back on and returns "". The exception is kept in
@@ -230,7 +230,7 @@ public partial class b4p
         string var_b = "";
         string var_c = "";
         string var_d = "";
-        int vari__174 = 0;
+        int goto__main_loadsave = 0;
         try
         {
         // Only a retry after a caught exception restores the locals. The order must match the
@@ -249,7 +249,7 @@ public partial class b4p
         else
         {
             var_b = var__main_tema2;
-            vari__174 = 1;
+            goto__main_loadsave = 1;
             __main_listbox1.Items.Clear();
             // The file name is built from var__main_tema2, for example "save" + tema2 + ".txt",
             // and read as UTF-8 from b4pdir.
@@ -282,10 +282,10 @@ public partial class b4p
         }
         catch (Exception ex)
         {
-                if (vari__174 > 0)
+                if (goto__main_loadsave > 0)
                 {
                     lastError = ex;
-                err__main_loadsave = vari__174;
+                err__main_loadsave = goto__main_loadsave;
                 localVars = new string [3 + 1];
                 localVars[0] = var_a;
                 localVars[1] = var_b;
@@ -350,7 +350,7 @@ public partial class b4p
     {
         string var_a = "";
         string var_b = "";
-        int vari__191 = 0;
+        int goto__main_menu41_click = 0;
         try
         {
         if (err__main_menu41_click > 0)
@@ -365,7 +365,7 @@ public partial class b4p
         }
         else
         {
-            vari__191 = 1;
+            goto__main_menu41_click = 1;
             var_b = "0";
             for (double loopIndex2 = (double.Parse(var_b, cul)); loopIndex2 <=
                 (__main_listbox1.Items.Count - 1); loopIndex2 += 1, var_b = loopIndex2.ToString(cul))
@@ -393,10 +393,10 @@ public partial class b4p
         }
         catch (Exception ex)
         {
-                if (vari__191 > 0)
+                if (goto__main_menu41_click > 0)
                 {
                     lastError = ex;
-                err__main_menu41_click = vari__191;
+                err__main_menu41_click = goto__main_menu41_click;
                 localVars = new string [1 + 1];
                 localVars[0] = var_a;
                 localVars[1] = var_b;
@@ -426,7 +426,7 @@ public partial class b4p
 
     private string __main_button17_click()
     {
-        int vari__177 = 0;
+        int goto__main_button17_click = 0;
         try
         {
         if (err__main_button17_click == 1)
@@ -436,7 +436,7 @@ public partial class b4p
         }
         else
         {
-            vari__177 = 1;
+            goto__main_button17_click = 1;
             // data.xml is kept beside b4p.exe.
             if (MessageBox.Show("Вы хотите сохранить изменения?", "Сохранить", MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1) ==
                 DialogResult.Yes)
@@ -448,10 +448,10 @@ public partial class b4p
         }
         catch (Exception ex)
         {
-                if (vari__177 > 0)
+                if (goto__main_button17_click > 0)
                 {
                     lastError = ex;
-                err__main_button17_click = vari__177;
+                err__main_button17_click = goto__main_button17_click;
                 localVars = new string [0];
                 return __main_button17_click();
                 }
@@ -479,7 +479,7 @@ public partial class b4p
 
     private string __main_button15_click()
     {
-        int vari__182 = 0;
+        int goto__main_button15_click = 0;
         try
         {
         if (err__main_button15_click == 1)
@@ -489,7 +489,7 @@ public partial class b4p
         }
         else
         {
-            vari__182 = 1;
+            goto__main_button15_click = 1;
             __main_savedialog.Filter = "XML Files|*.xml";
             // ".xml" is always added to the chosen name.
             if (__main_savedialog.ShowDialog() != DialogResult.Cancel)
@@ -501,10 +501,10 @@ public partial class b4p
         }
         catch (Exception ex)
         {
-                if (vari__182 > 0)
+                if (goto__main_button15_click > 0)
                 {
                     lastError = ex;
-                err__main_button15_click = vari__182;
+                err__main_button15_click = goto__main_button15_click;
                 localVars = new string [0];
                 return __main_button15_click();
                 }

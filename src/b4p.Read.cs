@@ -187,7 +187,7 @@ ShowError( e, "__main_button29_click");
 private string __main_dzem_magicevent() {
 string var_var = "";
 string var_y = "";
-int err_num= 0;
+int goto__main_dzem_magicevent= 0;
 bool resume = false;
 		try {
 if (err__main_dzem_magicevent>0) {
@@ -199,7 +199,7 @@ if (err__main_dzem_magicevent==1){
 }
 }
 if (!resume) {
-err_num= 1;
+goto__main_dzem_magicevent= 1;
 if (LCompareEqual (var__main_down, "1")) {
 // OR with 65535 and then XOR with 65535 clears the low word of lParam and keeps the high word,
 // which holds the y coordinate. Example: lParam 0x00640032 (y 100, x 50) gives 0x00640000 =
@@ -228,9 +228,9 @@ var_var =(__main_bit.XOR((uint)(var_y=="" ? 0 : double.Parse (var_y, cul)), 6553
 // When the body throws, the locals are saved and the method calls itself with the error counter at
 // 1. That call sets resume, skips the body and returns "", so the error is dropped instead of
 // shown. button23 and button39 follow the same pattern.
-if (err_num>0){
+if (goto__main_dzem_magicevent>0){
   lastError=e;
-  err__main_dzem_magicevent=err_num;
+  err__main_dzem_magicevent=goto__main_dzem_magicevent;
   localVars=new string[2];
   localVars[0] = var_var;
   localVars[1] = var_y;
@@ -300,7 +300,7 @@ ShowError( e, "__main_button26_click");
 private string __main_button23_click() {
 string var_i = "";
 string var_a = "";
-int err_num= 0;
+int goto__main_button23_click= 0;
 bool resume = false;
 double var_5, var_6;
 		try {
@@ -313,7 +313,7 @@ if (err__main_button23_click==1){
 }
 }
 if (!resume) {
-err_num= 1;
+goto__main_button23_click= 1;
 	    var_a =__main_textbox4.Text.Replace(" ","");
 if ((!(Convert.ToString (__main_textbox4.Text) == Convert.ToString (""))) && (!LCompareEqual (var_a, ""))) {
       // The comparison list is rebuilt from listbox1 on every call. The match is exact and
@@ -370,9 +370,9 @@ __main_button27_click();
 }
 		    return "";
 		} catch (Exception e) { 
-if (err_num>0){
+if (goto__main_button23_click>0){
   lastError=e;
-  err__main_button23_click=err_num;
+  err__main_button23_click=goto__main_button23_click;
   localVars=new string[2];
   localVars[0] = var_i;
   localVars[1] = var_a;
@@ -439,7 +439,7 @@ private string __main_button39_click() {
 string var_i = "";
 string var_My1 = "";
 string var_ad = "";
-int err_num= 0;
+int goto__main_button39_click= 0;
 bool resume = false;
 		try {
 if (err__main_button39_click>0) {
@@ -452,7 +452,7 @@ if (err__main_button39_click==1){
 }
 }
 if (!resume) {
-err_num= 1;
+goto__main_button39_click= 1;
 	    var_i =__main_textbox3.Text.Replace(" ","");
 if (!LCompareEqual (var_i, "")) {
     // The length counts spaces, while the emptiness test above uses the text with spaces removed.
@@ -483,9 +483,9 @@ MessageBox.Show("Введите имя столбца!","",MessageBoxButtons.OK,
 }
 		    return "";
 		} catch (Exception e) { 
-if (err_num>0){
+if (goto__main_button39_click>0){
   lastError=e;
-  err__main_button39_click=err_num;
+  err__main_button39_click=goto__main_button39_click;
   localVars=new string[3];
   localVars[0] = var_i;
   localVars[1] = var_My1;
