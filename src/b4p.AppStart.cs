@@ -398,7 +398,7 @@ namespace Telnorel {
             if(__main_listbox1.Items.Count>0.0){
                // Only the first item is tested for a dot. A later item without one passes through
                // unchanged, because IndexOf gives -1 and Remove(0, 0) removes nothing.
-               if(__main_listbox1.Items[0].ToString().IndexOf(".", 0).ToString(cul)!=(-1.0).ToString(cul)){
+               if(__main_listbox1.Items[0].ToString().IndexOf(".", 0)!=-1){
                   var__main_b="0";
                   double _for_end = (__main_listbox1.Items.Count-1.0);
                   for(double _for_index=Double.Parse(var__main_b,cul); _for_index<=_for_end; ){
@@ -496,7 +496,7 @@ namespace Telnorel {
             // Records a value derived from the message lParam as yy and marks the button as held;
             // __main_dzup_magicevent sets down back to "0".
             var__main_low=__main_bit.OR((uint)((Double)__main_dzem.lParam), 65535u).ToString(cul);
-            var__main_high=(__main_bit.XOR((uint)((var__main_low=="")?0.0:Double.Parse(var__main_low,cul)),65535u)/(2.0*(new DDouble(16.0)))).ToString(cul);
+            var__main_high=(__main_bit.XOR((uint)((var__main_low=="")?0.0:Double.Parse(var__main_low,cul)),65535u)/(2.0*16.0)).ToString(cul);
             var__main_yy=var__main_high;
             var__main_down="1";
             return "";

@@ -133,8 +133,7 @@ public partial class b4p
             // The checkbox and the menu item are ticked only when the exercise selected in
             // combobox3 is already in the list. An empty list, or nothing selected in combobox3
             // (at home), leaves both as they were.
-            if ((__main_arr1.IndexOf(((__main_combobox3.Items[__main_combobox3.SelectedIndex])).ToString()).ToString(cul)) !=
-                (-1).ToString(cul))
+            if (__main_arr1.IndexOf(__main_combobox3.Items[__main_combobox3.SelectedIndex].ToString()) != -1)
             {
                 __main_checkbox1.Checked = true;
                 __main_menu16.Checked = true;
@@ -169,7 +168,7 @@ public partial class b4p
             goto__main_button24_click = 1;
             // With an empty list, Items[0] throws after goto__main_button24_click is set, so the
             // error is recorded rather than shown.
-            if ((((__main_listbox1.Items[0])).ToString().IndexOf(".", 0)).ToString(cul) != (-1).ToString(cul))
+            if (__main_listbox1.Items[0].ToString().IndexOf(".", 0) != -1)
             {
                 // Selection handling is switched off around the removal and switched back on right
                 // after. A SelectedIndex of -1 makes RemoveAt throw; the error branch above then

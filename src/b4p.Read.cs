@@ -31,7 +31,7 @@ var__main_terr ="1";
 var_j ="0";
 // A dot in the first item selects the path that calls button28 here and, through var__main_terr =
 // "1", button27 at the end, so the two always run as a pair.
-if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
+if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",0)!=-1)){
 		    // The index is saved before button28 runs and written back after it.
 		    var_my1=__main_listbox1.SelectedIndex.ToString(cul);
 __main_button28_click();
@@ -79,9 +79,9 @@ if (LCompareEqual (var__main_mj, "5")) {
 // Skips the "@Name:" marker: the name length plus 2 for "@" and ":". Example: "Плечи" has 5
 // characters, so the list starts 7 characters after the index of "@Плечи:". The list ends at
 // "*Name:" and is split on commas with nothing trimmed.
-var_nm =(var_var.Length + Convert.ToDouble("2", cul)).ToString(cul);
-		    var_l =((var_o.IndexOf("@" + var_var + ":",Convert.ToInt32("0", cul))) + (var_nm=="" ? 0 : double.Parse (var_nm, cul))).ToString(cul);
-	    var__main_upr =Other.SubString(var_o,(var_l=="" ? 0 : int.Parse (var_l, cul)),(int)((var_o.IndexOf("*" + var_var + ":",Convert.ToInt32("0", cul))) - (var_l=="" ? 0 : double.Parse (var_l, cul)))).Split(",".ToCharArray());
+var_nm =(var_var.Length + 2).ToString(cul);
+		    var_l =((var_o.IndexOf("@" + var_var + ":",0)) + (var_nm=="" ? 0 : double.Parse (var_nm, cul))).ToString(cul);
+	    var__main_upr =Other.SubString(var_o,(var_l=="" ? 0 : int.Parse (var_l, cul)),(int)((var_o.IndexOf("*" + var_var + ":",0)) - (var_l=="" ? 0 : double.Parse (var_l, cul)))).Split(",".ToCharArray());
 var_k ="0";
 var_7 =((Array)var__main_upr).GetLength(0) - 1d;
 var_8 =double.Parse (var_k, cul);
@@ -92,11 +92,11 @@ var_k =Convert.ToString (var_8);
 }
 		    // A later section that also lists the item overwrites var_j, so the last matching
 		    // section wins.
-		    if ((__main_ar.IndexOf(__main_listbox1.Items[__main_listbox1.SelectedIndex].ToString())).ToString(cul)!=(-1d).ToString(cul)) {
+		    if ((__main_ar.IndexOf(__main_listbox1.Items[__main_listbox1.SelectedIndex].ToString()))!=-1) {
 						    var_j =var__main_mj;
 					    }
 // After the loop var__main_mj is left at "7".
-var__main_mj =((var__main_mj=="" ? 0 : double.Parse (var__main_mj, cul)) + Convert.ToDouble("1", cul)).ToString(cul);
+var__main_mj =((var__main_mj=="" ? 0 : double.Parse (var__main_mj, cul)) + 1).ToString(cul);
 	    __main_ar.Clear();
 var_6 =double.Parse (var_s, cul) + 1;
 var_s =Convert.ToString (var_6);
@@ -123,9 +123,9 @@ if (LCompareEqual (var_j, "5")) {
 	    var_var =("Ноги");
 }
 	    var_nm =var_var;
-var_nm =(var_var.Length + Convert.ToDouble("2", cul)).ToString(cul);
-		    var_l =((var_o.IndexOf("@" + var_var + ":",Convert.ToInt32("0", cul))) + (var_nm=="" ? 0 : double.Parse (var_nm, cul))).ToString(cul);
-	    var__main_upr =Other.SubString(var_o,(var_l=="" ? 0 : int.Parse (var_l, cul)),(int)((var_o.IndexOf("*" + var_var + ":",Convert.ToInt32("0", cul))) - (var_l=="" ? 0 : double.Parse (var_l, cul)))).Split(",".ToCharArray());
+var_nm =(var_var.Length + 2).ToString(cul);
+		    var_l =((var_o.IndexOf("@" + var_var + ":",0)) + (var_nm=="" ? 0 : double.Parse (var_nm, cul))).ToString(cul);
+	    var__main_upr =Other.SubString(var_o,(var_l=="" ? 0 : int.Parse (var_l, cul)),(int)((var_o.IndexOf("*" + var_var + ":",0)) - (var_l=="" ? 0 : double.Parse (var_l, cul)))).Split(",".ToCharArray());
 var_k ="0";
 var_10 =((Array)var__main_upr).GetLength(0) - 1d;
 var_11 =double.Parse (var_k, cul);
@@ -206,7 +206,7 @@ if (LCompareEqual (var__main_down, "1")) {
 // 6553600, and dividing by 32 gives 204800. The value is only compared with var__main_yy, so its
 // scale does not matter.
 var_y = __main_bit.OR((uint) __main_dzem.lParam, 65535).ToString(cul);
-var_var =(__main_bit.XOR((uint)(var_y=="" ? 0 : double.Parse (var_y, cul)), 65535) / (2 * new DDouble( Convert.ToDouble("16", cul)))).ToString(cul);
+var_var =(__main_bit.XOR((uint)(var_y=="" ? 0 : double.Parse (var_y, cul)), 65535) / (2 * 16d)).ToString(cul);
   if ((var_var=="" ? 0 : double.Parse (var_var, cul))>(var__main_yy=="" ? 0 : double.Parse (var__main_yy, cul))) {
     // 277 is WM_VSCROLL. wParam 0 scrolls one line up when the finger moves down, and 1 below
     // scrolls one line down when it moves up, so the content follows the finger.
@@ -262,11 +262,11 @@ if (htStreams.Contains("_main_a")){
 	htStreams.Remove("_main_a");
 	GC.Collect();
 }
-var_a = (var_f.Length + Convert.ToDouble("2", cul)).ToString(cul);
-		    var_k =((var_j.IndexOf("@" + var_f + ":",Convert.ToInt32("0", cul))) + (var_a=="" ? 0 : double.Parse (var_a, cul))).ToString(cul);
+var_a = (var_f.Length + 2).ToString(cul);
+		    var_k =((var_j.IndexOf("@" + var_f + ":",0)) + (var_a=="" ? 0 : double.Parse (var_a, cul))).ToString(cul);
 	    // Split always returns at least one element, so combobox3 gets at least one item and index
 	    // 0 below is valid even for an empty section.
-	    var__main_upr =Other.SubString(var_j,(var_k=="" ? 0 : int.Parse (var_k, cul)),(int)((var_j.IndexOf("*" + var_f + ":",Convert.ToInt32("0", cul))) - (var_k=="" ? 0 : double.Parse (var_k, cul)))).Split(",".ToCharArray());
+	    var__main_upr =Other.SubString(var_j,(var_k=="" ? 0 : int.Parse (var_k, cul)),(int)((var_j.IndexOf("*" + var_f + ":",0)) - (var_k=="" ? 0 : double.Parse (var_k, cul)))).Split(",".ToCharArray());
 var_i ="0";
 var_4 =((Array)var__main_upr).GetLength(0) - 1d;
 var_5 =double.Parse (var_i, cul);
@@ -315,24 +315,24 @@ if (err__main_button23_click==1){
 if (!resume) {
 goto__main_button23_click= 1;
 	    var_a =__main_textbox4.Text.Replace(" ","");
-if ((!(Convert.ToString (__main_textbox4.Text) == Convert.ToString (""))) && (!LCompareEqual (var_a, ""))) {
+if ((__main_textbox4.Text != "") && (!LCompareEqual (var_a, ""))) {
       // The comparison list is rebuilt from listbox1 on every call. The match is exact and
       // case-sensitive.
       __main_arr1.Clear();
 if (__main_listbox1.Items.Count>0d) {
 	    var_i="0";
-var_5=Convert.ToDouble(__main_listbox1.Items.Count)-1d;
+var_5=__main_listbox1.Items.Count-1d;
 var_6=double.Parse(var_i,cul);
 while(var_6<=var_5) {
 	      __main_arr1.Add(__main_listbox1.Items[(var_i == "" ? 0 : int.Parse ((var_i), cul))].ToString());
 var_6=double.Parse(var_i,cul)+1;
 var_i=Convert.ToString(var_6);
 }
-		    if ((__main_arr1.IndexOf(__main_textbox4.Text)).ToString(cul)!=(-1d).ToString(cul)) {
+		    if ((__main_arr1.IndexOf(__main_textbox4.Text))!=-1) {
 		      if (MessageBox.Show("Это упражнение уже записано в График ваших занятий. Вы хотите еще раз добавить его?","Упражнение",MessageBoxButtons.YesNo,MessageBoxIcon.None,MessageBoxDefaultButton.Button1)==DialogResult.Yes) {
 		        // As in button29, a dot in the first item wraps the Add between button28 and
 		        // button27.
-		        if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
+		        if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",0)!=-1)){
 __main_button28_click();
 __main_listbox1.Items.Add(__main_textbox4.Text);
 __main_button27_click();
@@ -345,7 +345,7 @@ __main_button27_click();
 		        	    __main_textbox4.Text="";
 		      }
 		    } else {
-		      if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
+		      if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",0)!=-1)){
   __main_button28_click();
           __main_listbox1.Items.Add(__main_textbox4.Text);
           __main_button27_click();
@@ -356,7 +356,7 @@ __main_button27_click();
 		    __main_textbox4.Text = "";
 		    }
 } else {
-		      if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",Convert.ToInt32("0", cul)).ToString(cul)!=(-1d).ToString(cul))){
+		      if (__main_listbox1.Items.Count>0d && (__main_listbox1.Items[0].ToString().IndexOf(".",0)!=-1)){
   __main_button28_click();
           __main_listbox1.Items.Add(__main_textbox4.Text);
           __main_button27_click();
@@ -401,7 +401,7 @@ private string __main_button8_click() {
 		string var_s = "";
 		try {
 	  var_s =__main_combobox3.SelectedIndex.ToString(cul);
-	  var_s =(var_s=="" ? 0 : double.Parse (var_s, cul) + Convert.ToDouble("1", cul)).ToString(cul);
+	  var_s =(var_s=="" ? 0 : double.Parse (var_s, cul) + 1).ToString(cul);
           if ((var_s=="" ? 0 : double.Parse (var_s, cul))>__main_combobox3.Items.Count-1d) {
             var_s = "0";
           }
@@ -459,20 +459,20 @@ if (!LCompareEqual (var_i, "")) {
     var_My1 =__main_textbox3.Text.Length.ToString(cul);
 // Widths before scaling by fixX: up to 9 characters 75, 10 to 12 gives 100, 13 to 16 gives 130,
 // and over 16 gives 150. Example: "Подходы" has 7 characters and gets 75 * fixX.
-if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("9", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=9) {
     var_ad =("75");
 } 
-if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("12", cul)) {
-if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("9", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=12) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>9) {
     var_ad =("100");
 } 
 }
-if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=Convert.ToDouble("16", cul)) {
-if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("12", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))<=16) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>12) {
     var_ad =("130");
 } 
 }
-if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>Convert.ToDouble("16", cul)) {
+if ((var_My1=="" ? 0 : double.Parse (var_My1, cul))>16) {
     var_ad =("150");
 } 
 		    __main_tbl.AddCol(typeof(string), __main_textbox3.Text, (int)(var_ad=="" ? 0 : double.Parse (var_ad, cul) * fixX), false);
@@ -544,7 +544,7 @@ private string __main_button37_click() {
 		string var_s = "";
 		try {
 	  var_s =__main_combobox3.SelectedIndex.ToString(cul);
-	  var_s =(var_s=="" ? 0 : double.Parse (var_s, cul) - Convert.ToDouble("1", cul)).ToString(cul);
+	  var_s =(var_s=="" ? 0 : double.Parse (var_s, cul) - 1).ToString(cul);
           if ((var_s=="" ? 0 : double.Parse (var_s, cul))<0d) {
             var_s = (__main_combobox3.Items.Count - 1d).ToString(cul);
           }
@@ -713,7 +713,7 @@ double var_1, var_2;
 if (__main_listbox1.Items.Count>0d) {
       if (MessageBox.Show("Вы уверены что хотите очистить весь график занятий?","Очистить График занятий",MessageBoxButtons.YesNo,MessageBoxIcon.Hand,MessageBoxDefaultButton.Button1)==DialogResult.Yes) {
      var_i ="0";
-var_1=Convert.ToDouble(__main_listbox1.Items.Count)-1d;
+var_1=__main_listbox1.Items.Count-1d;
 var_2=double.Parse(var_i,cul);
 while(var_2<=var_1) {
 __main_listbox1.selectionEvent=false;
@@ -802,8 +802,8 @@ ShowError( e, "__main_ibutton4_click");
 /// </summary>
 private string __main_button35_click() {
 		try {
-	  var__main_per =((var__main_per=="" ? 0 : double.Parse (var__main_per, cul)) + Convert.ToDouble("1", cul)).ToString(cul);
-if ((var__main_per=="" ? 0 : double.Parse (var__main_per, cul))>Convert.ToDouble("10", cul)) {
+	  var__main_per =((var__main_per=="" ? 0 : double.Parse (var__main_per, cul)) + 1).ToString(cul);
+if ((var__main_per=="" ? 0 : double.Parse (var__main_per, cul))>10) {
 	    var__main_per =("1");
 }
 	  __main_image11.MyBitmap=Other.GetBitmapFromString(b4pdir + "\\Бодибилдеры\\" + var__main_otl + "\\" + var__main_per + ".jpg");

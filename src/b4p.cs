@@ -441,7 +441,7 @@ try {
     __main_button14.BringToFront();
     __main_button12.BringToFront();
     __main_form1.Text = "Тренер";
-    var__main_i = (2).ToString(cul);
+    var__main_i = "2";
     
     
     // Sets the title of form2 through form8 and closes each one. The key is "_" plus the fixed
@@ -557,7 +557,7 @@ private string __main_menu21_click()
 {
 try {
     //#Event:  Click
-    var__main_tema2 = ((char)('1')).ToString(cul);
+    var__main_tema2 = "1";
     __main_loadsave();
     return "";
   } catch (Exception e) {
@@ -611,10 +611,10 @@ try {
     {
       // Numbering happens only when the first item has no ".". Only item 0 is checked, so a list
       // that is already numbered is left alone. For example, "Squat" becomes "1.Squat".
-      if ((!( __main_listbox1.Items[0].ToString().IndexOf(".", 0).ToString(cul) != (-1).ToString(cul) )).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+      if (__main_listbox1.Items[0].ToString().IndexOf(".", 0) == -1)
       {
-        var__main_n = (0).ToString(cul);
-        var__main_i = (0).ToString(cul);
+        var__main_n = "0";
+        var__main_i = "0";
         tmp00004 = __main_listbox1.Items.Count - 1;
         
         for(tmp00005=Double.Parse(var__main_i, cul);tmp00005<=tmp00004;tmp00005=tmp00005+1) {
@@ -720,7 +720,7 @@ try {
     // that long. For example, with ss = "@abc:x,y*abc:", d = 0 + 5 = 5, "*abc:" is at 8, the
     // length is 3, and the result is ["x", "y"]. The "*" marker must come after the "@" marker.
     var__main_upr = Other.SubString(var__main_ss, (int)((var__main_d == "") ? 0 : Double.Parse(var__main_d, cul)), (int)(var__main_ss.IndexOf("*" + var__main_value + ":",0) - ((var__main_d == "") ? 0 : Double.Parse(var__main_d, cul)))).Split(",".ToCharArray());
-    var__main_i = (0).ToString(cul);
+    var__main_i = "0";
     tmp0000a = ((System.Array) var__main_upr).GetLength(0) - 1;
     
     for(tmp0000b=Double.Parse(var__main_i, cul);tmp0000b<=tmp0000a;tmp0000b=tmp0000b+1) {

@@ -33,22 +33,6 @@ namespace Telnorel
     {
     }
 
-    // A number the program computes with: it reads as its double wherever one is wanted.
-    public class DDouble
-    {
-        private double value;
-
-        public DDouble(double value)
-        {
-            this.value = value;
-        }
-
-        public static implicit operator double(DDouble d)
-        {
-            return d.value;
-        }
-    }
-
     // Every enhanced control binds one of its events to a sub of htSubs by the sub's name.
     public interface IEnhancedControl
     {
