@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.Odbc;
-using Microsoft.Win32;
 using Telnorel.EnhancedControls;
-using Interfaces;
 using Telnorel;
 namespace Telnorel {
    public partial class b4p  {

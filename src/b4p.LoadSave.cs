@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Drawing;
-using System.Resources;
 using System.IO;
 using System.Windows.Forms;
 using Telnorel.EnhancedControls;

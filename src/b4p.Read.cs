@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Drawing;
-using System.Xml.Serialization;
 using System.Windows.Forms;
 using Telnorel;
 using Telnorel.EnhancedControls;

@@ -74,8 +74,3 @@ namespace Telnorel
         }
     }
 }
-
-// The program imports this namespace and uses nothing of it.
-namespace Interfaces
-{
-}
