@@ -123,8 +123,8 @@ public partial class b4p
         {
 
             var_a = "0";
-            for (double loopIndex0 = (double.Parse(var_a, cul)); loopIndex0 <= (__main_listbox1.Items.Count - 1); loopIndex0 +=
-                1, var_a = loopIndex0.ToString(cul))
+            for (double for_a = (double.Parse(var_a, cul)); for_a <= (__main_listbox1.Items.Count - 1); for_a +=
+                1, var_a = for_a.ToString(cul))
             {
                 __main_arr1.Add(((__main_listbox1.Items[(int)(var_a == "" ? 0d : double.Parse(var_a, cul))])).ToString());
             }
@@ -266,8 +266,8 @@ public partial class b4p
             var_a = "0";
             // The loop stops at length minus 2, so the piece after the last '|' is dropped. For
             // example, "Жим|Присед|" splits into three pieces and adds two items.
-            for (double loopIndex1 = (double.Parse(var_a, cul)); loopIndex1 <=
-                (((Array) (var__main_pro)).GetLength(0) - 2); loopIndex1 += 1, var_a = loopIndex1.ToString(cul))
+            for (double for_a = (double.Parse(var_a, cul)); for_a <=
+                (((Array) (var__main_pro)).GetLength(0) - 2); for_a += 1, var_a = for_a.ToString(cul))
             {
                 __main_listbox1.Items.Add(((var_c = ((string[]) (var__main_pro))[(int)(var_a == "" ? 0d : double.Parse(var_a, cul))]) == null ? 
                     "" : var_c));
@@ -365,8 +365,8 @@ public partial class b4p
         {
             goto__main_menu41_click = 1;
             var_b = "0";
-            for (double loopIndex2 = (double.Parse(var_b, cul)); loopIndex2 <=
-                (__main_listbox1.Items.Count - 1); loopIndex2 += 1, var_b = loopIndex2.ToString(cul))
+            for (double for_b = (double.Parse(var_b, cul)); for_b <=
+                (__main_listbox1.Items.Count - 1); for_b += 1, var_b = for_b.ToString(cul))
             {
                 // Every item gets a trailing '|'. For example, ["a","b"] becomes "a|b|", which the
                 // '|' split in __main_loadsave reads back as two items.

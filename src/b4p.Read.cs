@@ -21,7 +21,7 @@ public partial class b4p {
 		string var_j = "";
 		string var_k = "";
 		string var_l = "";
-		double var_5, var_6, var_7, var_8, var_10, var_11, var_12, var_14;
+		double end_s, for_s, end_k, for_k, end_i, for_i;
 		try {
 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 if (__main_listbox1.SelectedIndex>-1d) {
@@ -54,11 +54,11 @@ if (htStreams.Contains("_main_a")){
 }
 	    var__main_mj ="1";
 var_s ="0";
-var_5 =5d;
-var_6 =double.Parse (var_s, cul);
+end_s =5d;
+for_s =double.Parse (var_s, cul);
 // Six passes while var__main_mj runs from 1 to 6. On the sixth pass no name matches, so var_var
 // keeps "Ноги" and that section is searched twice. This is why a var_j of 6 is mapped to 5 below.
-while(var_6<=var_5) {
+while(for_s<=end_s) {
 if (LCompareEqual (var__main_mj, "1")) {
 	    var_var =("Плечи");
 }
@@ -82,12 +82,12 @@ var_nm =(var_var.Length + 2).ToString(cul);
 		    var_l =((var_o.IndexOf("@" + var_var + ":",0)) + (var_nm=="" ? 0 : double.Parse (var_nm, cul))).ToString(cul);
 	    var__main_upr =Other.SubString(var_o,(var_l=="" ? 0 : int.Parse (var_l, cul)),(int)((var_o.IndexOf("*" + var_var + ":",0)) - (var_l=="" ? 0 : double.Parse (var_l, cul)))).Split(",".ToCharArray());
 var_k ="0";
-var_7 =((Array)var__main_upr).GetLength(0) - 1d;
-var_8 =double.Parse (var_k, cul);
-while(var_8<=var_7) {
+end_k =((Array)var__main_upr).GetLength(0) - 1d;
+for_k =double.Parse (var_k, cul);
+while(for_k<=end_k) {
     __main_ar.Add(((string[])var__main_upr)[(var_k == "" ? 0 : int.Parse ((var_k), cul))]);
-var_8 =double.Parse (var_k, cul) + 1;
-var_k =Convert.ToString (var_8);
+for_k =double.Parse (var_k, cul) + 1;
+var_k =Convert.ToString (for_k);
 }
 		    // A later section that also lists the item overwrites var_j, so the last matching
 		    // section wins.
@@ -97,8 +97,8 @@ var_k =Convert.ToString (var_8);
 // After the loop var__main_mj is left at "7".
 var__main_mj =((var__main_mj=="" ? 0 : double.Parse (var__main_mj, cul)) + 1).ToString(cul);
 	    __main_ar.Clear();
-var_6 =double.Parse (var_s, cul) + 1;
-var_s =Convert.ToString (var_6);
+for_s =double.Parse (var_s, cul) + 1;
+var_s =Convert.ToString (for_s);
 }
 // var_j stays "0" when no section lists the selected item. In that case no section screen is
 // opened.
@@ -126,24 +126,24 @@ var_nm =(var_var.Length + 2).ToString(cul);
 		    var_l =((var_o.IndexOf("@" + var_var + ":",0)) + (var_nm=="" ? 0 : double.Parse (var_nm, cul))).ToString(cul);
 	    var__main_upr =Other.SubString(var_o,(var_l=="" ? 0 : int.Parse (var_l, cul)),(int)((var_o.IndexOf("*" + var_var + ":",0)) - (var_l=="" ? 0 : double.Parse (var_l, cul)))).Split(",".ToCharArray());
 var_k ="0";
-var_10 =((Array)var__main_upr).GetLength(0) - 1d;
-var_11 =double.Parse (var_k, cul);
-while(var_11<=var_10) {
+end_k =((Array)var__main_upr).GetLength(0) - 1d;
+for_k =double.Parse (var_k, cul);
+while(for_k<=end_k) {
     __main_ar.Add(((string[])var__main_upr)[(var_k == "" ? 0 : int.Parse ((var_k), cul))]);
-var_11 =double.Parse (var_k, cul) + 1;
-var_k =Convert.ToString (var_11);
+for_k =double.Parse (var_k, cul) + 1;
+var_k =Convert.ToString (for_k);
 }
 var_i ="0";
-var_12 =__main_ar.Count - 1d;
-var_14 =double.Parse (var_i, cul);
-while(var_14<=var_12) {
+end_i =__main_ar.Count - 1d;
+for_i =double.Parse (var_i, cul);
+while(for_i<=end_i) {
 // The last equal entry wins. When none is equal, var_pos stays empty and the index below falls
 // back to 0.
 if ((__main_ar[(var_i == "" ? 0 : int.Parse ((var_i), cul))].ToString())==(__main_listbox1.Items[__main_listbox1.SelectedIndex].ToString())){
 var_pos =var_i;
 }
-var_14 =double.Parse (var_i, cul) + 1;
-var_i =Convert.ToString (var_14);
+for_i =double.Parse (var_i, cul) + 1;
+var_i =Convert.ToString (for_i);
 }
 if (LCompareEqual (var_j, "1")) {
 __main_ibutton1_click();
@@ -250,7 +250,7 @@ string var_a = "";
 string var_f = "";
 string var_i = "";
 string var_j = "";
-double var_4, var_5;
+double end_i, for_i;
 		try {
 var_f = var__main_kis;
 	    __main_combobox3.Items.Clear();
@@ -267,12 +267,12 @@ var_a = (var_f.Length + 2).ToString(cul);
 	    // 0 below is valid even for an empty section.
 	    var__main_upr =Other.SubString(var_j,(var_k=="" ? 0 : int.Parse (var_k, cul)),(int)((var_j.IndexOf("*" + var_f + ":",0)) - (var_k=="" ? 0 : double.Parse (var_k, cul)))).Split(",".ToCharArray());
 var_i ="0";
-var_4 =((Array)var__main_upr).GetLength(0) - 1d;
-var_5 =double.Parse (var_i, cul);
-while(var_5<=var_4) {
+end_i =((Array)var__main_upr).GetLength(0) - 1d;
+for_i =double.Parse (var_i, cul);
+while(for_i<=end_i) {
 	    __main_combobox3.Items.Add(((string[])var__main_upr)[(var_i == "" ? 0 : int.Parse ((var_i), cul))]);
-var_5 =double.Parse (var_i, cul) + 1;
-var_i =Convert.ToString (var_5);
+for_i =double.Parse (var_i, cul) + 1;
+var_i =Convert.ToString (for_i);
 }
 	    __main_combobox3.SelectedIndex=0;
 	    __main_form4.show();
@@ -301,7 +301,7 @@ string var_i = "";
 string var_a = "";
 int goto__main_button23_click= 0;
 bool resume = false;
-double var_5, var_6;
+double end_i, for_i;
 		try {
 if (err__main_button23_click>0) {
 var_a = localVars[1];
@@ -320,12 +320,12 @@ if ((__main_textbox4.Text != "") && (!LCompareEqual (var_a, ""))) {
       __main_arr1.Clear();
 if (__main_listbox1.Items.Count>0d) {
 	    var_i="0";
-var_5=__main_listbox1.Items.Count-1d;
-var_6=double.Parse(var_i,cul);
-while(var_6<=var_5) {
+end_i=__main_listbox1.Items.Count-1d;
+for_i=double.Parse(var_i,cul);
+while(for_i<=end_i) {
 	      __main_arr1.Add(__main_listbox1.Items[(var_i == "" ? 0 : int.Parse ((var_i), cul))].ToString());
-var_6=double.Parse(var_i,cul)+1;
-var_i=Convert.ToString(var_6);
+for_i=double.Parse(var_i,cul)+1;
+var_i=Convert.ToString(for_i);
 }
 		    if ((__main_arr1.IndexOf(__main_textbox4.Text))!=-1) {
 		      if (MessageBox.Show("Это упражнение уже записано в График ваших занятий. Вы хотите еще раз добавить его?","Упражнение",MessageBoxButtons.YesNo,MessageBoxIcon.None,MessageBoxDefaultButton.Button1)==DialogResult.Yes) {
@@ -707,19 +707,19 @@ ShowError( e, "__main_textbox2_gotfocus");
 /// </summary>
 private string __main_button38_click() {
 string var_i = "";
-double var_1, var_2;
+double end_i, for_i;
 		try {
 if (__main_listbox1.Items.Count>0d) {
       if (MessageBox.Show("Вы уверены что хотите очистить весь график занятий?","Очистить График занятий",MessageBoxButtons.YesNo,MessageBoxIcon.Hand,MessageBoxDefaultButton.Button1)==DialogResult.Yes) {
      var_i ="0";
-var_1=__main_listbox1.Items.Count-1d;
-var_2=double.Parse(var_i,cul);
-while(var_2<=var_1) {
+end_i=__main_listbox1.Items.Count-1d;
+for_i=double.Parse(var_i,cul);
+while(for_i<=end_i) {
 __main_listbox1.selectionEvent=false;
 __main_listbox1.Items.RemoveAt(0);
 		    __main_listbox1.selectionEvent=true;
-var_2=double.Parse(var_i,cul)+1;
-var_i=Convert.ToString(var_2);
+for_i=double.Parse(var_i,cul)+1;
+var_i=Convert.ToString(for_i);
 }
 }
 }

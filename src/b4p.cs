@@ -431,7 +431,7 @@ private string __main_form1_show()
 {
 string var__main_i = "";
 
-double tmp00001,tmp00002;
+double for_i,end_i;
 try {
     //#Event: Show
     __main_button1.BringToFront();
@@ -447,10 +447,10 @@ try {
     // Sets the title of form2 through form8 and closes each one. The key is "_" plus the fixed
     // runtime name in lower case, which is how htControls stores it. i starts at "2" and is set to
     // the next value at the end of each pass.
-    for(tmp00001=(2),tmp00002=(8);tmp00001<=tmp00002;tmp00001=tmp00001+1) {
+    for(for_i=(2),end_i=(8);for_i<=end_i;for_i=for_i+1) {
       ((Telnorel.EnhancedControls.CEnhancedForm)(htControls["_" + Other.FixRuntimeControlName("form" + var__main_i, "main").ToLower(cul)])).Text = "Тренер";
       ((Telnorel.EnhancedControls.CEnhancedForm)(htControls["_" + Other.FixRuntimeControlName("form" + var__main_i, "main").ToLower(cul)])).close();
-      var__main_i = (tmp00001 + 1).ToString(cul);
+      var__main_i = (for_i + 1).ToString(cul);
     }
     
     return "";
@@ -604,7 +604,7 @@ string var__main_i = "";
 string var__main_n = "";
 string var__main_ns = "";
 
-double tmp00004,tmp00005;
+double end_i,for_i;
 try {
     //#Event: Click
     if (__main_listbox1.Items.Count > 0)
@@ -615,9 +615,9 @@ try {
       {
         var__main_n = "0";
         var__main_i = "0";
-        tmp00004 = __main_listbox1.Items.Count - 1;
+        end_i = __main_listbox1.Items.Count - 1;
         
-        for(tmp00005=Double.Parse(var__main_i, cul);tmp00005<=tmp00004;tmp00005=tmp00005+1) {
+        for(for_i=Double.Parse(var__main_i, cul);for_i<=end_i;for_i=for_i+1) {
           var__main_n = (((var__main_n == "") ? 0 : Double.Parse(var__main_n, cul)) + 1).ToString(cul);
           var__main_ns = __main_listbox1.Items[(int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul))].ToString();
           __main_listbox1.selectionEvent = false;
@@ -628,7 +628,7 @@ try {
           // The item is put back at the same index, so order and count stay the same. n runs from
           // 1 while i runs from 0.
           __main_listbox1.Items.Insert((int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul)), var__main_n + "." + var__main_ns);
-          var__main_i = (tmp00005 + 1).ToString(cul);
+          var__main_i = (for_i + 1).ToString(cul);
         }
       }
     }
@@ -700,8 +700,8 @@ string var__main_d = "";
 string var__main_i = "";
 string var__main_ss = "";
 
-double tmp0000a,tmp0000b;
-string tmp0000c;
+double end_i,for_i;
+string item;
 try {
     //#Event: SelectionChanged
     __main_combobox5.Items.Clear();
@@ -721,12 +721,12 @@ try {
     // length is 3, and the result is ["x", "y"]. The "*" marker must come after the "@" marker.
     var__main_upr = Other.SubString(var__main_ss, (int)((var__main_d == "") ? 0 : Double.Parse(var__main_d, cul)), (int)(var__main_ss.IndexOf("*" + var__main_value + ":",0) - ((var__main_d == "") ? 0 : Double.Parse(var__main_d, cul)))).Split(",".ToCharArray());
     var__main_i = "0";
-    tmp0000a = ((System.Array) var__main_upr).GetLength(0) - 1;
+    end_i = ((System.Array) var__main_upr).GetLength(0) - 1;
     
-    for(tmp0000b=Double.Parse(var__main_i, cul);tmp0000b<=tmp0000a;tmp0000b=tmp0000b+1) {
-      tmp0000c = ((string[])var__main_upr)[(int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul))];
-      __main_combobox5.Items.Add(tmp0000c == null ? "" : tmp0000c);
-      var__main_i = (tmp0000b + 1).ToString(cul);
+    for(for_i=Double.Parse(var__main_i, cul);for_i<=end_i;for_i=for_i+1) {
+      item = ((string[])var__main_upr)[(int)((var__main_i == "") ? 0 : Double.Parse(var__main_i, cul))];
+      __main_combobox5.Items.Add(item == null ? "" : item);
+      var__main_i = (for_i + 1).ToString(cul);
     }
     __main_combobox5.SelectedIndex = 0;
     return "";
