@@ -284,7 +284,7 @@ public partial class b4p
                 {
                     lastError = ex;
                 err__main_loadsave = goto__main_loadsave;
-                localVars = new string [3 + 1];
+                localVars = new string [4];
                 localVars[0] = var_a;
                 localVars[1] = var_b;
                 localVars[2] = var_c;
@@ -395,7 +395,7 @@ public partial class b4p
                 {
                     lastError = ex;
                 err__main_menu41_click = goto__main_menu41_click;
-                localVars = new string [1 + 1];
+                localVars = new string [2];
                 localVars[0] = var_a;
                 localVars[1] = var_b;
                 return __main_menu41_click();
